@@ -1,0 +1,112 @@
+namespace PRITETIA
+{
+	using System;
+	using System.Collections;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using System.Threading;
+	
+	internal sealed partial class __CANNED_WARRANTS_EventProvider : __CANNED_WARRANTS_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Called lazily on the first subscribe, and again after the last unsubscribe has released
+		/// the connection point.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint pCP = null;
+			Guid tmp = new Guid("C81F0B63-DD64-4817-BDA3-3B9909CE9EB0");
+	
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_PropertyChanged(__CANNED_WARRANTS_PropertyChangedEventHandler eventSink)
+		{
+			Monitor.Enter(this);
+			try 
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				// Each handler gets its own sink and cookie, so adding the same delegate twice
+				// makes two native subscriptions.
+				__CANNED_WARRANTS_SinkHelper eventSinkHelper = new __CANNED_WARRANTS_SinkHelper();
+
+				int cookie=0;
+				// The cookie and list entry are recorded only after Advise succeeds, so remove
+				// never unadvises a cookie that was not issued.
+				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+				eventSinkHelper.m_dwCookie = cookie;
+				eventSinkHelper.m_PropertyChangedDelegate = eventSink;
+				m_aEventSinkHelpers.Add(eventSinkHelper);
+			}
+			finally 
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_PropertyChanged(__CANNED_WARRANTS_PropertyChangedEventHandler eventSink)
+		{
+			Monitor.Enter(this);
+			try 
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int nCount = m_aEventSinkHelpers.Count;
+					for(int i=0;i<nCount;i++)
+					{
+						__CANNED_WARRANTS_SinkHelper eventSinkHelper = (__CANNED_WARRANTS_SinkHelper)m_aEventSinkHelpers[i];
+						if(eventSinkHelper.m_PropertyChangedDelegate != null && eventSinkHelper.m_PropertyChangedDelegate.Equals(eventSink))
+						{
+							// Only the first match is removed; the break matters because the list
+							// just shrank and nCount is stale.
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+							// nCount was read before RemoveAt, so 1 means the list is now empty.
+							if(nCount == 1)
+							{
+								// removing the last delegate from the multicast chain,
+								// so release the connection point and do not hold a reference 
+								// to the native object anymore as well.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			finally 
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+
+		public __CANNED_WARRANTS_EventProvider(object typedObjectToConvert)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)typedObjectToConvert;
+		}
+
+
+		#region IDisposable Members
+
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+
+		#endregion
+
+	}
+}

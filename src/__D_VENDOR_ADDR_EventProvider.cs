@@ -1,0 +1,106 @@
+namespace PRITETIA
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
+
+    internal sealed partial class __D_VENDOR_ADDR_EventProvider : __D_VENDOR_ADDR_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        /// <summary>
+        /// Runs on the first add, and again once removing the last listener has nulled both fields.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint pCP = null;
+            Guid riid = new Guid(new byte[] { 
+                0x9b, 0xe9, 0x42, 0x13, 13, 0x34, 0x25, 0x4e, 180, 250, 0x1a, 0xef, 0x90, 0x12, 0xd1, 0xd9
+             });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_PropertyChanged(__D_VENDOR_ADDR_PropertyChangedEventHandler A_1)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __D_VENDOR_ADDR_SinkHelper sink = new __D_VENDOR_ADDR_SinkHelper();
+                int pdwCookie = 0;
+                // Advise runs before storing, so a throw leaves the list unchanged; adding one
+                // handler twice gives two sinks and two cookies.
+                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
+                sink.m_dwCookie = pdwCookie;
+                sink.m_PropertyChangedDelegate = A_1;
+                this.m_aEventSinkHelpers.Add(sink);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_PropertyChanged(__D_VENDOR_ADDR_PropertyChangedEventHandler A_1)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                // Null when no listener was added or the last one was removed; then this call does
+                // nothing.
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    // num is the count before removal, so the loop stops at the first match; each
+                    // call drops one sink.
+                    for (int i = 0; i < num; i++)
+                    {
+                        __D_VENDOR_ADDR_SinkHelper sinkHelper = (__D_VENDOR_ADDR_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_PropertyChangedDelegate != null)
+                        {
+                            if (sinkHelper.m_PropertyChangedDelegate.Equals(A_1))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // Removing the last sink releases the connection point so the next
+                                // add reconnects.
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public __D_VENDOR_ADDR_EventProvider(object A_1)
+        {
+            // The cast throws if the object lacks IConnectionPointContainer; connecting waits for
+            // the first add.
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) A_1;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
