@@ -1,5 +1,12 @@
 namespace PRITETIA
 {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E69F09CD-43EB-494E-B947-86EC5FFB34C0")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.ACCOUNTClass))]
+    public interface ACCOUNT : _ACCOUNT, __ACCOUNT_Event
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for the coclass whose CLSID is the Guid below. The FCanCreate flag marks
     /// it as creatable, and `new ACCOUNTClass()` asks COM to create the class registered under that
@@ -143,13 +150,13 @@ namespace PRITETIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027091)]
-        public virtual extern void set_ExtraData([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027091)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         /// <summary>
         /// A bool with no MarshalAs crosses COM as VARIANT_BOOL, where true is -1 and false is 0.
         /// IsEmpty is settable from .NET as well as readable.
@@ -380,5 +387,11 @@ namespace PRITETIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809380)]
         public virtual extern void FromString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__ACCOUNT_PropertyChangedEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__ACCOUNT_PropertyChangedEventHandler handler);
     }
 }

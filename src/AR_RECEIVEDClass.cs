@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("5522C776-C2CE-4C91-87FC-81D38674DEAB"), CoClass(typeof(AR_RECEIVEDClass))]
+    public interface AR_RECEIVED : _AR_RECEIVED, __AR_RECEIVED_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the COM coclass: [ComImport] with this Guid makes "new
     /// AR_RECEIVEDClass()" create the component through COM, so every member body lives in the
@@ -242,5 +247,9 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030020)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__AR_RECEIVED_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__AR_RECEIVED_PropertyChangedEventHandler handler);
     }
 }

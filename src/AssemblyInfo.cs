@@ -29,3 +29,4 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyFileVersion("1.0.0.0")]
 [assembly: System.Runtime.InteropServices.ImportedFromTypeLib("PRITETIA.TLB")]
 [assembly: System.Runtime.InteropServices.GuidAttribute("7295AC0A-02E9-4C04-ACB2-CED4CAE1F3F3")]
+[assembly: InternalsVisibleTo("Interop.PRITETIA.Tests")]

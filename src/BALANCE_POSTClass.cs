@@ -3,6 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace PRITETIA
 {
+	[ComImport, Guid("321E2148-3EDD-4F7E-9ED0-1B4A628BFB80"), CoClass(typeof(BALANCE_POSTClass))]
+	public interface BALANCE_POST : _BALANCE_POST, __BALANCE_POST_Event
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass; every member is an extern forwarded to the COM
 	/// object, so no body here may be edited and the attributes must match the type library
@@ -179,5 +184,9 @@ namespace PRITETIA
 		[DispId(1610809364)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)][In][Out] ref string S, [MarshalAs(UnmanagedType.BStr)][In][Out] ref string strDataFormat);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__BALANCE_POST_PropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__BALANCE_POST_PropertyChangedEventHandler handler);
 	}
 }

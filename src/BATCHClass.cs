@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("A7724115-BB13-4ACD-B1C3-2D7682AF0C68"), CoClass(typeof(BATCHClass))]
+    public interface BATCH : _BATCH, __BATCH_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the batch COM class. ClassInterfaceType.None means members are
     /// reached only through the listed interfaces, and ComSourceInterfaces wires its events to
@@ -158,5 +163,9 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x6003001d)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__BATCH_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__BATCH_PropertyChangedEventHandler handler);
     }
 }

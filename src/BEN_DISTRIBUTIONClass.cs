@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("B4E05D01-58F5-46AF-BF96-C763C8E2BC9C"), CoClass(typeof(BEN_DISTRIBUTIONClass))]
+    public interface BEN_DISTRIBUTION : _BEN_DISTRIBUTION, __BEN_DISTRIBUTION_Event
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass: every member is runtime-implemented and forwards to the registered COM
     /// object, so member order, DispIds and signatures must match the type library exactly or
@@ -80,10 +85,10 @@ namespace PRITETIA
         /// caller's dictionary rather than a snapshot, depending on how the COM side stores it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(1745027078)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
         [DispId(1745027078), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         [DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_FyNo([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         [SpecialName, DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -140,5 +145,9 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610809367)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__BEN_DISTRIBUTION_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__BEN_DISTRIBUTION_PropertyChangedEventHandler handler);
     }
 }

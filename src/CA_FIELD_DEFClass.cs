@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("5591D49D-3C91-4CD3-9C20-8B1F068E2B1C"), CoClass(typeof(CA_FIELD_DEFClass))]
+	public interface CA_FIELD_DEF : _CA_FIELD_DEF, __CA_FIELD_DEF_Event
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM class: instances are created and run by the COM server
 	/// registered under this GUID, so no member has a managed body. ClassInterfaceType.None means
@@ -57,11 +62,11 @@ namespace PRITETIA
 		/// reference to the dictionary rather than a copy made here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
-		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
+		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
 
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027083)]
 		public virtual extern void set_FieldLink([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
@@ -173,5 +178,11 @@ namespace PRITETIA
 		[DispId(1610809367)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__CA_FIELD_DEF_PropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__CA_FIELD_DEF_PropertyChangedEventHandler handler);
 	}
 }

@@ -2,6 +2,13 @@
 
 namespace PRITETIA
 {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("25418F1F-6B74-4075-8646-263B1EF0E645")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.CREDIT_MEMOClass))]
+    public interface CREDIT_MEMO : _CREDIT_MEMO, __CREDIT_MEMO_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM class. The class has no managed bodies: every extern
     /// member with InternalCall is sent through COM interop to the registered component identified
@@ -236,13 +243,13 @@ namespace PRITETIA
         [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <returns>A void operation</returns>
-        /// <param name = "p0">A QSSKernel.QSSDictionary </param>
+        /// <param name = "p0">A TELTANORKernel.TELTANORDictionary </param>
         [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         /// <summary>
         /// A BSTR string property. The ref setter may hand a changed value back to the caller.
@@ -537,5 +544,11 @@ namespace PRITETIA
         [System.Runtime.InteropServices.DispIdAttribute(1610809384)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__CREDIT_MEMO_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__CREDIT_MEMO_PropertyChangedEventHandler handler);
     }
 }

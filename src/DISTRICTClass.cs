@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using TELTANORKernel;
 
+    [ComImport, Guid("E9FD163A-D33B-419B-B17E-C20A6B9A69F4"), CoClass(typeof(DISTRICTClass))]
+    public interface DISTRICT : _DISTRICT, __DISTRICT_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass; the GUID must match the registered class or
     /// creation fails. ClassInterfaceType.None means callers reach members only through the
@@ -269,5 +274,9 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030036)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [Out, MarshalAs(UnmanagedType.BStr), In] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__DISTRICT_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__DISTRICT_PropertyChangedEventHandler handler);
     }
 }

@@ -1,5 +1,12 @@
 namespace PRITETIA
 {
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("E7967D23-0B1B-4481-86FC-956432BC4299")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.D_ACCT_SUM_RULEClass))]
+	public interface D_ACCT_SUM_RULE : _D_ACCT_SUM_RULE, __D_ACCT_SUM_RULE_Event
+	{
+	}
+
 	/// <summary>
 	/// The class has no managed bodies: ComImport plus InternalCall externs mean every member is
 	/// dispatched to the registered COM class identified by the Guid, so the Guid must match the
@@ -134,7 +141,7 @@ namespace PRITETIA
 		[System.Runtime.InteropServices.DispIdAttribute(1745027074)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 		
 		/// <summary>
 		/// Setting ExtraData hands over an interface reference; changes made later through that
@@ -142,7 +149,7 @@ namespace PRITETIA
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(1745027074)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.OutAttribute, System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+		public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.OutAttribute, System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 		
 		/// <summary>
 		/// IsEmpty has both a getter and a setter, so it can be written directly and is not only
@@ -198,5 +205,11 @@ namespace PRITETIA
 		[System.Runtime.InteropServices.DispIdAttribute(1610809364)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.OutAttribute, System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute, System.Runtime.InteropServices.OutAttribute, System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__D_ACCT_SUM_RULE_PropertyChangedEventHandler handler);
+		
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__D_ACCT_SUM_RULE_PropertyChangedEventHandler handler);
 	}
 }

@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("590BC79A-B189-4255-85FA-8775DA5C5DE7"), CoClass(typeof(D_AP_DETAILClass))]
+    public interface D_AP_DETAIL : _D_AP_DETAIL, __D_AP_DETAIL_Event
+    {
+    }
+
     /// <summary>
     /// The runtime creates this class through COM using the Guid below as the class id, so that
     /// Guid must keep matching the registered component. ClassInterfaceType.None means callers see
@@ -357,12 +362,12 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1745027074)]
-        public extern virtual void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public extern virtual void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public extern virtual QSSKernel.QSSDictionary get_ExtraData();
+        public extern virtual TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// IsEmpty is writable as well as readable. The setter marshals a managed bool by
@@ -420,5 +425,11 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610809386)]
         public extern virtual void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_AP_DETAIL_PropertyChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_AP_DETAIL_PropertyChangedEventHandler handler);
     }
 }

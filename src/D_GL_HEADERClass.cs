@@ -4,6 +4,10 @@ namespace PRITETIA {
     using System.Runtime.CompilerServices;
     using TELTANORKernel;
 
+    [ComImport, Guid("DB71F671-A119-4A98-A454-425915565079"), CoClass(typeof(D_GL_HEADERClass))]
+    public interface D_GL_HEADER : _D_GL_HEADER, __D_GL_HEADER_Event {
+    }
+
     /// <summary xmlformat="Converted">
     ///An IMPLEMENTOR type library class used to provide a body to the DispInterface _D_GL_HEADER. This class represents the dispatch implementation of D_GL_HEADERClass supportting default coclass interface D_GL_HEADER.
     ///</summary>
@@ -299,5 +303,11 @@ namespace PRITETIA {
         [DispId(1610809368)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_GL_HEADER_PropertyChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_GL_HEADER_PropertyChangedEventHandler handler);
     }
 }

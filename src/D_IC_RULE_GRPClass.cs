@@ -1,9 +1,14 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, Guid("AE78A3D0-34C7-4894-AD05-AAAA4F2ED4DE"), CoClass(typeof(D_IC_RULE_GRPClass))]
+    public interface D_IC_RULE_GRP : _D_IC_RULE_GRP, __D_IC_RULE_GRP_Event
+    {
+    }
 
     /// <summary>
     /// COM class wrapper for the allocation rule record; the runtime creates the native object from
@@ -31,10 +36,10 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName, DispId(0x6800000e)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName, DispId(0x6800000e)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6800000d), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -139,5 +144,9 @@ namespace PRITETIA
         public virtual extern void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
         [SpecialName, DispId(0x68000000), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_IC_RULE_GRP_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_IC_RULE_GRP_PropertyChangedEventHandler handler);
     }
 }

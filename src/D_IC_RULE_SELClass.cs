@@ -1,9 +1,14 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, Guid("CFCFB0F2-13C3-4C9F-A27B-A60DBAF162D9"), CoClass(typeof(D_IC_RULE_SELClass))]
+    public interface D_IC_RULE_SEL : _D_IC_RULE_SEL, __D_IC_RULE_SEL_Event
+    {
+    }
 
     /// <summary>
     /// COM class wrapper for the selection criteria record; the Guid must match the registered
@@ -24,9 +29,9 @@ namespace PRITETIA
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x6800000e), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6800000e)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         /// <summary>
         /// The audit date is a DateTime and the audit time a separate int from get_IcslAuditTime;
         /// update both so the stamp stays consistent.
@@ -114,5 +119,7 @@ namespace PRITETIA
         public virtual extern void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68000000), SpecialName]
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __D_IC_RULE_SEL_PropertyChangedEventHandler PropertyChanged;
     }
 }

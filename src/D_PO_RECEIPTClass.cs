@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 using TELTANORKernel;
 namespace PRITETIA
 {
+	[ComImport, Guid("1C01C4DB-2236-4472-98C7-274DE6EF3BBC"), CoClass(typeof(D_PO_RECEIPTClass))]
+	public interface D_PO_RECEIPT : _D_PO_RECEIPT, __D_PO_RECEIPT_Event
+	{
+	}
+
 	/// <summary>
 	/// The runtime forwards every member of this class to the registered COM class with this Guid.
 	/// None of the members has a managed body. ComSourceInterfaces names the event interface as a
@@ -166,5 +171,9 @@ namespace PRITETIA
 		/// </summary>
 		[DispId(1610809375), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In][Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__D_PO_RECEIPT_PropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__D_PO_RECEIPT_PropertyChangedEventHandler handler);
 	}
 }

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 namespace PRITETIA
 {
 
+    [ComImport, Guid("05118892-A16A-43C8-8646-BAC31D291DD8"), CoClass(typeof(D_REQ_CHG_LOGClass))]
+    public interface D_REQ_CHG_LOG : _D_REQ_CHG_LOG, __D_REQ_CHG_LOG_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the change-log record. It is ComImport, so the runtime creates the
     /// object through COM and every member below is forwarded to it. None of the members has a
@@ -28,13 +33,13 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern void set_ExtraData(
-            [In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+            [In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(0x68030013)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty can be written as well as read. Setting it changes only the flag the COM object
@@ -320,6 +325,9 @@ namespace PRITETIA
         public virtual extern void FromString(
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, 
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __D_REQ_CHG_LOG_PropertyChangedEventHandler PropertyChanged;
     }
 
 }

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("2603DFD7-82E9-4884-BF3F-738FB5C2944D"), CoClass(typeof(D_REQ_COPYClass))]
+    public interface D_REQ_COPY : _D_REQ_COPY, __D_REQ_COPY_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the requisition-copy record. It follows the same pattern as the
     /// change-log wrapper, but its DispIds run only from 0x68030000 to 0x68030009. Members must not
@@ -25,13 +30,13 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern void set_ExtraData(
-            [In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+            [In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(0x68030009)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         [DispId(0x68030008)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -168,6 +173,12 @@ namespace PRITETIA
         public virtual extern void FromString(
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string S,
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_COPY_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_COPY_PropertyChangedEventHandler handler);
     }
 
 }

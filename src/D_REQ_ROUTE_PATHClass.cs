@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0E388E1A-3A17-4880-B9D9-BC72EBC13C0F"), CoClass(typeof(D_REQ_ROUTE_PATHClass))]
+    public interface D_REQ_ROUTE_PATH : _D_REQ_ROUTE_PATH, __D_REQ_ROUTE_PATH_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the route-path record. The Guid is the class ID used to create
     /// the object, so changing it binds to a different class. ComSourceInterfaces names the event
@@ -33,9 +38,9 @@ namespace PRITETIA
         /// dictionary rather than a snapshot of it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x6811000d)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x6811000d)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         /// <summary>
         /// Even plain values such as this bool are passed by ref, so callers need an assignable
         /// variable.
@@ -112,5 +117,11 @@ namespace PRITETIA
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)][SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68110000)]
         public virtual extern object get_Tag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_ROUTE_PATH_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_ROUTE_PATH_PropertyChangedEventHandler handler);
     }
 }

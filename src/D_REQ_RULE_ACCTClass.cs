@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("7707D8F3-4A06-4BB0-8008-83F1B4EF784F"), CoClass(typeof(D_REQ_RULE_ACCTClass))]
+    public interface D_REQ_RULE_ACCT : _D_REQ_RULE_ACCT, __D_REQ_RULE_ACCT_Event
+    {
+    }
+
     /// <summary>
     /// Wrapper for the rule-account record. Its Guid and event interface differ from the route-path
     /// class, and the same member names do not share DispIds across the two classes.
@@ -16,9 +21,9 @@ namespace PRITETIA
         /// and must not be copied between wrappers.
         /// </summary>
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68110009)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [DispId(0x68110009), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68110008)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [SpecialName, DispId(0x68110008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -80,5 +85,9 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_RULE_ACCT_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_RULE_ACCT_PropertyChangedEventHandler handler);
     }
 }

@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("D6301B99-2225-48A1-BBED-E98165B1F7EF"), CoClass(typeof(D_REQ_RULE_DETClass))]
+    public interface D_REQ_RULE_DET : _D_REQ_RULE_DET, __D_REQ_RULE_DET_Event
+    {
+    }
+
     /// <summary>
     /// ComImport means the runtime creates and calls the registered COM class behind this GUID, so
     /// the signatures here must match its type library exactly. The event source name ends in two
@@ -17,10 +22,10 @@ namespace PRITETIA
         /// property. Changing one side of a pair breaks the dispatch mapping.
         /// </summary>
         [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall)]
@@ -100,5 +105,9 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_RULE_DET_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_RULE_DET_PropertyChangedEventHandler handler);
     }
 }

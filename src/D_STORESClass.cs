@@ -1,6 +1,12 @@
 namespace PRITETIA {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C2CF9E86-525E-4567-8DDF-83D4CC7CB26E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.D_STORESClass))]
+    public interface D_STORES : _D_STORES, __D_STORES_Event {
+    }
+
     /// <summary>
     /// Managed view of a COM coclass: every member is implemented by the registered component, so
     /// this class holds no state or logic of its own and the runtime forwards each call through
@@ -326,5 +332,11 @@ namespace PRITETIA {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809377)]
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_STORES_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_STORES_PropertyChangedEventHandler handler);
     }
 }

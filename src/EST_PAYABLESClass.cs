@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("B83FB7DE-B93E-4FA3-BA17-BAA708E45A3C"), CoClass(typeof(EST_PAYABLESClass))]
+    public interface EST_PAYABLES : _EST_PAYABLES, __EST_PAYABLES_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern stub the runtime forwards to the registered
     /// COM object, so there is no managed body here and each member's DispId and MarshalAs
@@ -372,5 +377,11 @@ namespace PRITETIA
         [DispId(1610809382)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__EST_PAYABLES_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__EST_PAYABLES_PropertyChangedEventHandler handler);
     }
 }

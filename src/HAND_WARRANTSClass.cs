@@ -5,6 +5,11 @@ using TELTANORKernel;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("C782F1BF-DCF2-4396-A703-7C825D0A2DF4"), CoClass(typeof(HAND_WARRANTSClass))]
+	public interface HAND_WARRANTS : _HAND_WARRANTS, __HAND_WARRANTS_Event
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass. There is no managed body: every member is an
 	/// InternalCall extern that the runtime routes to the COM object, so nothing here can hold
@@ -359,5 +364,11 @@ namespace PRITETIA
 		[DispId(1610809375)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string AsString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__HAND_WARRANTS_PropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__HAND_WARRANTS_PropertyChangedEventHandler handler);
 	}
 }

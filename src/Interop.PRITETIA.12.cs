@@ -2,6 +2,13 @@
 
 namespace PRITETIA
 {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("030BDE6F-78CC-4878-B171-ECFE9C5D69BA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.AC_BDG_DETAILClass))]
+    public interface AC_BDG_DETAIL : _AC_BDG_DETAIL, __AC_BDG_DETAIL_Event
+    {
+    }
+
     /// <summary>
     /// The class is a managed view of a COM coclass, and each extern method is a call into the COM
     /// object rather than managed code. The GUID must match the registered class or creation fails.
@@ -191,6 +198,9 @@ namespace PRITETIA
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809363)]
         public virtual extern void FromString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event __AC_BDG_DETAIL_PropertyChangedEventHandler PropertyChanged;
     }
 }
 #pragma warning restore CS1591

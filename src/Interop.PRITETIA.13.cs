@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using TELTANORKernel;
 
+    [ComImport, Guid("4BFF67D9-26A9-42C0-96D1-1F9512834E29"), CoClass(typeof(APY_ACCOUNTSClass))]
+    public interface APY_ACCOUNTS : _APY_ACCOUNTS, __APY_ACCOUNTS_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper; no member has a managed body, and every call goes through the runtime's
     /// COM interop layer to the registered component identified by this GUID, so the class cannot
@@ -238,5 +243,11 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809383)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__APY_ACCOUNTS_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__APY_ACCOUNTS_PropertyChangedEventHandler handler);
     }
 }

@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("8725BF43-22E3-455E-8609-467C6F91C5AE"), CoClass(typeof(AR_EXPECTEDClass))]
+    public interface AR_EXPECTED : _AR_EXPECTED, __AR_EXPECTED_Event
+    {
+    }
+
     /// <summary>
     /// FCanCreate lets this type be created directly with new. The object is a runtime-callable
     /// wrapper over the COM instance.
@@ -218,5 +223,11 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809373)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__AR_EXPECTED_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__AR_EXPECTED_PropertyChangedEventHandler handler);
     }
 }

@@ -7,6 +7,11 @@ using TELTANORKernel;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("C9B0827B-FD10-4EFC-9835-782DC5D25AC6"), CoClass(typeof(CSSF_OPTIONClass))]
+    public interface CSSF_OPTION : _CSSF_OPTION, __CSSF_OPTION_Event
+    {
+    }
+
     [ComImport]
     [ComSourceInterfaces("PRITETIA.__CSSF_OPTION\0\0")]
     [Guid("B2F8EFEC-6CD3-4882-A077-F014AA3BD697")]
@@ -979,5 +984,11 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809424)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__CSSF_OPTION_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__CSSF_OPTION_PropertyChangedEventHandler handler);
     }
 }

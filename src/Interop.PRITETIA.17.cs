@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("FB23E4EA-EABA-4294-9333-332B8B9CF4C3"), CoClass(typeof(D_AP_HEADERClass))]
+	public interface D_AP_HEADER : _D_AP_HEADER, __D_AP_HEADER_Event
+	{
+	}
+
 	/// <summary>
 	/// COM coclass wrapper for the AP header record; every member is an extern runtime call
 	/// forwarded to the COM object, so nothing here runs managed logic. Events come from the
@@ -284,5 +289,11 @@ namespace PRITETIA
 		/// </summary>
 		[DispId(1610809380), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__D_AP_HEADER_PropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__D_AP_HEADER_PropertyChangedEventHandler handler);
 	}
 }

@@ -1,6 +1,12 @@
 namespace PRITETIA {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("417C31DC-E22C-4C24-82E7-78414CCEEC93")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.D_PO_REQ_CHG_HDRClass))]
+    public interface D_PO_REQ_CHG_HDR : _D_PO_REQ_CHG_HDR, __D_PO_REQ_CHG_HDR_Event {
+    }
+
     /// <summary>
     /// COM class wrapper for the record; every member is extern and InternalCall, so the runtime
     /// forwards each call to the COM object and no managed body exists to change. Member order,
@@ -21,13 +27,13 @@ namespace PRITETIA {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
-        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// Parameters marked In and Out with ref mean the COM side may write back into the caller's
@@ -251,5 +257,11 @@ namespace PRITETIA {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809367)]
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_PO_REQ_CHG_HDR_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_PO_REQ_CHG_HDR_PropertyChangedEventHandler handler);
     }
 }

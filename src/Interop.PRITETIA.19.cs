@@ -6,6 +6,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("3C81329F-6D6B-491A-8CD1-057408FDEF13"), CoClass(typeof(D_PO_REQ_XREFClass))]
+    public interface D_PO_REQ_XREF : _D_PO_REQ_XREF, __D_PO_REQ_XREF_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the COM record linking a purchase order to a requisition. The
     /// GUID must match the registered coclass, or creation fails. The source interface string is
@@ -122,8 +127,17 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030016)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_PO_REQ_XREF_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_PO_REQ_XREF_PropertyChangedEventHandler handler);
     }
  
+
+    [ComImport, Guid("8233D14E-8FF6-4364-98BC-D7A4757B5EE1"), CoClass(typeof(D_REQ_APP_COMMNTClass))]
+    public interface D_REQ_APP_COMMNT : _D_REQ_APP_COMMNT, __D_REQ_APP_COMMNT_Event
+    {
+    }
 
     /// <summary>
     /// Runtime-callable wrapper for the requisition approval comment record; it follows the same
@@ -215,5 +229,9 @@ namespace PRITETIA
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_APP_COMMNT_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_APP_COMMNT_PropertyChangedEventHandler handler);
     }
 }

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 namespace PRITETIA
 {
 
+    [ComImport, Guid("0A8BEE08-366D-42A6-B7EE-B89D0DA55720"), CoClass(typeof(D_REQ_ENCClass))]
+    public interface D_REQ_ENC : _D_REQ_ENC, __D_REQ_ENC_Event
+    {
+    }
+
     /// <summary>
     /// The runtime creates this class through COM by its Guid, and the methods below have no
     /// managed bodies. Changing the Guid or removing ComImport breaks activation.
@@ -24,13 +29,13 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027088)]
         [SpecialName]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)]ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)]ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(1745027088)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty is both readable and writable here. What setting it does to the other fields is
@@ -254,6 +259,17 @@ namespace PRITETIA
         [DispId(1610809367)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)][In][Out]ref string S, [MarshalAs(UnmanagedType.BStr)][In][Out]ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_ENC_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_ENC_PropertyChangedEventHandler handler);
+    }
+
+    [ComImport, Guid("C50C3B12-99C8-4F72-B0A9-9499149011EB"), CoClass(typeof(D_REQ_GRP_ROUTEClass))]
+    public interface D_REQ_GRP_ROUTE : _D_REQ_GRP_ROUTE, __D_REQ_GRP_ROUTE_Event
+    {
     }
 
     /// <summary>
@@ -274,13 +290,13 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027083)]
         [SpecialName]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)]ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)]ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(1745027083)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         [SpecialName]
         [DispId(1745027082)]
@@ -430,5 +446,11 @@ namespace PRITETIA
         [DispId(1610809362)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)][In][Out]ref string S, [MarshalAs(UnmanagedType.BStr)][In][Out]ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_REQ_GRP_ROUTE_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_REQ_GRP_ROUTE_PropertyChangedEventHandler handler);
     }
 }

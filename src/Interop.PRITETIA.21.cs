@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using System;
 
+    [ComImport, Guid("A0801708-178B-4606-AECB-4A816E37781C"), CoClass(typeof(D_VENDOR_ADDRClass))]
+    public interface D_VENDOR_ADDR : _D_VENDOR_ADDR, __D_VENDOR_ADDR_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: instances are created by the COM runtime from this GUID, and every
     /// member is dispatched to the native object, so member signatures must match the type library
@@ -17,7 +22,7 @@ namespace PRITETIA
         /// of a single ExtraData property; giving them different ids would split the property.
         /// </summary>
         [DispId(0x68000014), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
         /// <summary>
         /// Returns an interface pointer to the native dictionary, so changes made through it affect
         /// the record's own data rather than a detached copy only if the native side hands back its
@@ -25,7 +30,7 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68000014)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         /// <summary>
         /// Parameters are passed by ref with In and Out, so the native side may write back into the
         /// caller's variable; callers must pass a variable, not a constant.
@@ -163,6 +168,15 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x6003001b), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_VENDOR_ADDR_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_VENDOR_ADDR_PropertyChangedEventHandler handler);
+    }
+
+    [ComImport, Guid("71A4C70D-3671-453F-9840-4ED1D5C0DAC4"), CoClass(typeof(D_VENDOR_COMMClass))]
+    public interface D_VENDOR_COMM : _D_VENDOR_COMM, __D_VENDOR_COMM_Event
+    {
     }
 
     /// <summary>
@@ -178,10 +192,10 @@ namespace PRITETIA
         /// each interface, so ids must never be copied between the two classes.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68000009)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68000009)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         [DispId(0x68000008), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68000008)]
@@ -247,5 +261,9 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_VENDOR_COMM_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_VENDOR_COMM_PropertyChangedEventHandler handler);
     }
 }

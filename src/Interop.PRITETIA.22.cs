@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("223E1F7A-6A3D-4BA8-BC24-C73B809C70B1"), CoClass(typeof(LIABILITYClass))]
+    public interface LIABILITY : _LIABILITY, __LIABILITY_Event
+    {
+    }
+
     /// <summary>
     /// COM-imported coclass for the liability record: `new LIABILITYClass()` activates the
     /// registered COM object by this GUID, and every member below forwards to it.
@@ -347,5 +352,9 @@ namespace PRITETIA
         [DispId(0x6003002B)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__LIABILITY_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__LIABILITY_PropertyChangedEventHandler handler);
     }
 }

@@ -6,6 +6,10 @@ namespace PRITETIA
     using System.Runtime.InteropServices.ComTypes;
     using System.Security;
     
+    [ComImport, Guid("A745B571-250D-4EFA-A9B3-4BC06FA89282"), CoClass(typeof(M_ODOMETERClass))]
+    public interface M_ODOMETER : _M_ODOMETER, __M_ODOMETER_Event {
+    }
+
     /// <summary>
     /// A COM import wrapper. Creating it with new activates the registered coclass by this Guid.
     /// Every member is an extern InternalCall, so each call goes through the runtime into COM and
@@ -73,12 +77,12 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68017005)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68017005)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// IsEmpty can be set, so the flag is stored state rather than computed from the other
@@ -161,8 +165,18 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030010)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), Out, In] ref string S, [MarshalAs(UnmanagedType.BStr), Out, In] ref string strDataFormat);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__M_ODOMETER_PropertyChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__M_ODOMETER_PropertyChangedEventHandler handler);
     }
     
+    [ComImport, Guid("1CB99C80-6CE9-4797-BC0D-1D73D5D1BF73"), CoClass(typeof(M_PO_TYPEClass))]
+    public interface M_PO_TYPE : _M_PO_TYPE, __M_PO_TYPE_Event {
+    }
+
     /// <summary>
     /// Same pattern as M_ODOMETERClass. Activation depends on this Guid being registered, and
     /// events come from __M_PO_TYPE.
@@ -176,12 +190,12 @@ namespace PRITETIA
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6801700C)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), Out, In] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), Out, In] ref TELTANORKernel.TELTANORDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6801700C)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6801700B)]
@@ -322,5 +336,11 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030013)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), Out, In] ref string S, [MarshalAs(UnmanagedType.BStr), Out, In] ref string strDataFormat);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__M_PO_TYPE_PropertyChangedEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__M_PO_TYPE_PropertyChangedEventHandler handler);
     }
 }

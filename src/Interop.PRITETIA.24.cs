@@ -1,10 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSSKernel;
+using TELTANORKernel;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("E31FBA25-D422-434B-9D48-FAC9EA00E678"), CoClass(typeof(M_REQ_ROUTEClass))]
+	public interface M_REQ_ROUTE : _M_REQ_ROUTE, __M_REQ_ROUTE_Event
+	{
+	}
+
 	/// <summary>
 	/// The runtime creates this class from the CLSID in its Guid, so new throws a COMException
 	/// unless that COM class is registered. ComSourceInterfaces takes event interface names, each
@@ -22,10 +27,10 @@ namespace PRITETIA
 		/// so the COM side may write a different value back into the caller's variable.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)]ref QSSDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)]ref TELTANORDictionary p0);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern QSSDictionary get_ExtraData();
+		public virtual extern TELTANORDictionary get_ExtraData();
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027083)]
 		public virtual extern void set_IsEmpty([In][Out]ref bool p0);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027083)]
@@ -112,6 +117,15 @@ namespace PRITETIA
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610809363)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)]ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)]ref string strDataFormat);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__M_REQ_ROUTE_PropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__M_REQ_ROUTE_PropertyChangedEventHandler handler);
+	}
+
+	[ComImport, Guid("FE4D4C7C-F602-4BB2-894E-EB33166FE125"), CoClass(typeof(M_REQ_RULEClass))]
+	public interface M_REQ_RULE : _M_REQ_RULE, __M_REQ_RULE_Event
+	{
 	}
 
 	/// <summary>
@@ -123,10 +137,10 @@ namespace PRITETIA
 	public class M_REQ_RULEClass : _M_REQ_RULE, M_REQ_RULE, __M_REQ_RULE_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)]ref QSSDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)]ref TELTANORDictionary p0);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027084)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern QSSDictionary get_ExtraData();
+		public virtual extern TELTANORDictionary get_ExtraData();
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027083)]
 		public virtual extern void set_IsEmpty([In][Out]ref bool p0);
 		[MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027083)]
@@ -195,5 +209,9 @@ namespace PRITETIA
 		public virtual extern string AsString([In][Out][MarshalAs(UnmanagedType.BStr)]ref string strDataFormat);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610809363)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)]ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)]ref string strDataFormat);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__M_REQ_RULE_PropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__M_REQ_RULE_PropertyChangedEventHandler handler);
 	}
 }

@@ -1,5 +1,12 @@
 namespace PRITETIA
 {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D7846E4E-436A-49F6-AD5D-877589CE761F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.PO_REQ_ADDTLClass))]
+    public interface PO_REQ_ADDTL : _PO_REQ_ADDTL, __PO_REQ_ADDTL_Event
+    {
+    }
+
     /// <summary>
     /// LIBRARY       PRITETIA
     /// </summary>
@@ -296,7 +303,7 @@ namespace PRITETIA
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027092)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// The dictionary is passed as an interface pointer by reference, so the component may
@@ -305,7 +312,7 @@ namespace PRITETIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027092)]
-        public virtual extern void set_ExtraData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         /// <summary>
         /// strDataFormat selects the text format and is passed by reference. The same format value
@@ -324,5 +331,11 @@ namespace PRITETIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809371)]
         public virtual extern void FromString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__PO_REQ_ADDTL_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__PO_REQ_ADDTL_PropertyChangedEventHandler handler);
     }
 }

@@ -360,12 +360,14 @@ namespace PRITETIA
   }
 
   /// <summary>
-  /// This event interface has no members, so there are no events to handle through it. FHidden
-  /// marks it hidden in the type library, which keeps object browsers from listing it.
+  /// Event interface of the requisition header: __PO_REQ_HEADER_EventProvider carries out its
+  /// PropertyChanged event. FHidden marks it hidden in the type library, which keeps object
+  /// browsers from listing it.
   /// </summary>
-  [ComImport, Guid("55C7EE66-E9C1-11D5-92C3-00609793A137"), ComEventInterface(typeof(PO_REQ_HEADER), typeof(__PO_REQ_HEADER_Event)), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ComImport, Guid("55C7EE66-E9C1-11D5-92C3-00609793A137"), ComEventInterface(typeof(__PO_REQ_HEADER), typeof(__PO_REQ_HEADER_EventProvider)), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface __PO_REQ_HEADER_Event
   {
+    event __PO_REQ_HEADER_PropertyChangedEventHandler PropertyChanged;
   }
 
   /// <summary>

@@ -3,6 +3,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("692F87EB-2851-40C0-99D5-5559955490D8"), CoClass(typeof(PURCHASE_ORDERClass))]
+    public interface PURCHASE_ORDER : _PURCHASE_ORDER, __PURCHASE_ORDER_Event
+    {
+    }
+
     /// <summary>
     /// The runtime backs this class with the COM object whose CLSID is in the Guid attribute.
     /// Creating it with new activates that object, and every extern member forwards to it, so none
@@ -339,5 +344,11 @@ namespace PRITETIA
         public extern virtual void FromString(
                         [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, 
                         [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__PURCHASE_ORDER_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__PURCHASE_ORDER_PropertyChangedEventHandler handler);
     }
 }

@@ -137,6 +137,31 @@ new byte[] {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__LIABILITY_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __LIABILITY_SinkHelper helper = (__LIABILITY_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // MethodInfo.Invoke on a virtual method dispatches to the most derived override, so
@@ -233,6 +258,31 @@ new byte[] {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__D_REQ_RULE_DET_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __D_REQ_RULE_DET_SinkHelper helper = (__D_REQ_RULE_DET_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
@@ -324,6 +374,31 @@ new byte[] {
         public __D_AP_HEADER_EventProvider(object RCWObj)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
+        }
+
+        ~__D_AP_HEADER_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __D_AP_HEADER_SinkHelper helper = (__D_AP_HEADER_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()
@@ -419,6 +494,31 @@ new byte[] {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__EP_PAYMENT_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __EP_PAYMENT_SinkHelper helper = (__EP_PAYMENT_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
@@ -510,6 +610,31 @@ new byte[] {
         public __CSSF_OPTION_EventProvider(object RCWObj)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
+        }
+
+        ~__CSSF_OPTION_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __CSSF_OPTION_SinkHelper helper = (__CSSF_OPTION_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()
@@ -605,6 +730,31 @@ new byte[] {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__TRAVEL_CLAIM_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __TRAVEL_CLAIM_SinkHelper helper = (__TRAVEL_CLAIM_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
@@ -698,6 +848,31 @@ new byte[] {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__ODOMETER_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __ODOMETER_SinkHelper helper = (__ODOMETER_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
@@ -789,6 +964,31 @@ new byte[] {
         public __PAYROLL_ENC_EventProvider(object RCWObj)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
+        }
+
+        ~__PAYROLL_ENC_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __PAYROLL_ENC_SinkHelper helper = (__PAYROLL_ENC_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()

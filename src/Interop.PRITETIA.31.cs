@@ -62,12 +62,12 @@ namespace PRITETIA
         /// </summary>
         [DispId(1745027084)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [DispId(1745027084)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         [DispId(1745027083)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -133,11 +133,11 @@ namespace PRITETIA
         string get_ExpEnd();
         /// <summary>
         /// ExtraData is passed as an interface pointer, not a string. The setter stores a reference
-        /// to the caller's QSSDictionary, so later changes to that dictionary may show through this
+        /// to the caller's TELTANORDictionary, so later changes to that dictionary may show through this
         /// record.
         /// </summary>
         [DispId(0x68030034), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         /// <summary>
         /// Returns an interface from the component. The runtime callable wrapper keeps the
         /// underlying COM object alive until it is garbage-collected or released with
@@ -145,7 +145,7 @@ namespace PRITETIA
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030034)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         /// <summary>
         /// Filler and the Rfu2 to Rfu10 members are ordinary string properties. They must stay in
         /// place to keep the vtable layout, even when they are not used.

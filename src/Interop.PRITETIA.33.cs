@@ -93,11 +93,11 @@ namespace PRITETIA
         /// than a private copy.
         /// </summary>
         [DispId(1745027079)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [DispId(1745027079)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// IsEmpty has its own setter, so the flag can be set directly and need not match the other
@@ -192,11 +192,11 @@ namespace PRITETIA
         /// interfaces up.
         /// </summary>
         [DispId(1745027086)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [DispId(1745027086)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         [DispId(1745027085)]
         void set_IcgpAcctclass1([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);

@@ -2,7 +2,7 @@ namespace PRITETIA
 {
     using System;
     using System.Runtime.InteropServices;
-    using QSSKernel;
+    using TELTANORKernel;
 
 
     /// <summary>
@@ -55,14 +55,14 @@ namespace PRITETIA
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_CmtNameAbbr();
         /// <summary>
-        /// ExtraData is passed as a QSSDictionary interface pointer, so the object is shared with
+        /// ExtraData is passed as a TELTANORDictionary interface pointer, so the object is shared with
         /// the COM side rather than copied.
         /// </summary>
         [DispId(1745027074)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSDictionary get_ExtraData();
+        TELTANORDictionary get_ExtraData();
         /// <summary>
         /// IsEmpty is settable, so whether a record counts as empty is whatever the caller or the
         /// COM object last stored here. It is not worked out from the other fields.
@@ -151,10 +151,10 @@ namespace PRITETIA
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_BuyStatus();
         [DispId(1745027074)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSDictionary get_ExtraData();
+        TELTANORDictionary get_ExtraData();
         [DispId(1745027073)]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(1745027073)]
@@ -217,10 +217,10 @@ namespace PRITETIA
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_ApcoNextNo();
         [DispId(1745027074)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSDictionary get_ExtraData();
+        TELTANORDictionary get_ExtraData();
         [DispId(1745027073)]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(1745027073)]

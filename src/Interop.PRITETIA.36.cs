@@ -52,13 +52,13 @@ namespace PRITETIA
         [DispId(1745027083)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        void set_ExtraData([MarshalAs(UnmanagedType.Interface)][In][Out] ref QSSKernel.QSSDictionary value);
+        void set_ExtraData([MarshalAs(UnmanagedType.Interface)][In][Out] ref TELTANORKernel.TELTANORDictionary value);
 
         [DispId(1745027083)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// Both parameters are passed by reference, as VB passes them by default; the callee may

@@ -37,13 +37,13 @@ namespace PRITETIA
 		[global::System.Runtime.InteropServices.DispId(1745027083)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		void set_ExtraData([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Out] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary p0);
+		void set_ExtraData([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.Out] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary p0);
 
 		[global::System.Runtime.InteropServices.DispId(1745027083)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-		global::QSSKernel.QSSDictionary get_ExtraData();
+		global::TELTANORKernel.TELTANORDictionary get_ExtraData();
 
 		/// <summary>
 		/// bool here uses default interop marshalling; the value is passed by reference like the

@@ -10,21 +10,24 @@ namespace PRITETIA
 
 	#region M_REQ_RULE Delegates
 	/// <summary>
-	/// This interface declares no members. It is only named as the source interface in the
-	/// provider's ComSourceInterfaces attribute.
+	/// Event interface of the record: the provider implements its add and remove members by
+	/// advising a sink on the __M_REQ_RULE connection point.
 	/// </summary>
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("399981A0-45CA-11D4-B807-8C3F07C10000")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __M_REQ_RULE_Event 
+	[ComEventInterface(typeof(__M_REQ_RULE), typeof(__M_REQ_RULE_EventProvider))]
+	[ComVisible(false)]
+	public interface __M_REQ_RULE_Event 
 	{
+		void add_PropertyChanged (__M_REQ_RULE_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__M_REQ_RULE_PropertyChangedEventHandler  handler);
 	}
 	/// <summary>
-	/// Handlers take no arguments, so a subscriber learns that a property changed but not which
-	/// one.
+	/// Handlers get the name of the property that changed, by ref as the source fires it.
 	/// </summary>
-	internal delegate void __M_REQ_RULE_PropertyChangedEventHandler ();
+	public delegate void __M_REQ_RULE_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region M_REQ_RULE EventProvider
@@ -138,6 +141,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__M_REQ_RULE_SinkHelper helper = (__M_REQ_RULE_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -154,10 +182,14 @@ namespace PRITETIA
 	[TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[Guid("B3281D4F-CD52-4207-87C5-74C8456AF4F0")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __CREDIT_MEMO_Event 
+	[ComEventInterface(typeof(__CREDIT_MEMO), typeof(__CREDIT_MEMO_EventProvider))]
+	[ComVisible(false)]
+	public interface __CREDIT_MEMO_Event 
 	{
+		void add_PropertyChanged (__CREDIT_MEMO_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__CREDIT_MEMO_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __CREDIT_MEMO_PropertyChangedEventHandler ();
+	public delegate void __CREDIT_MEMO_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 	#endregion
 	#region CREDIT_MEMO EventProvider
 	[ClassInterface(ClassInterfaceType.None)]
@@ -242,6 +274,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__CREDIT_MEMO_SinkHelper helper = (__CREDIT_MEMO_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -258,10 +315,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("D2E5D7DD-3645-E24C-95EB-73E2191336F5")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __M_IC_RULE_Event 
+	[ComEventInterface(typeof(__M_IC_RULE), typeof(__M_IC_RULE_EventProvider))]
+	[ComVisible(false)]
+	public interface __M_IC_RULE_Event 
 	{
+		void add_PropertyChanged (__M_IC_RULE_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__M_IC_RULE_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __M_IC_RULE_PropertyChangedEventHandler ();
+	public delegate void __M_IC_RULE_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region M_IC_RULE EventProvider
@@ -347,6 +408,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__M_IC_RULE_SinkHelper helper = (__M_IC_RULE_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -363,10 +449,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("610F866A-AC54-1844-B50C-303105898186")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __M_PO_TYPE_Event 
+	[ComEventInterface(typeof(__M_PO_TYPE), typeof(__M_PO_TYPE_EventProvider))]
+	[ComVisible(false)]
+	public interface __M_PO_TYPE_Event 
 	{
+		void add_PropertyChanged (__M_PO_TYPE_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__M_PO_TYPE_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __M_PO_TYPE_PropertyChangedEventHandler ();
+	public delegate void __M_PO_TYPE_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region M_PO_TYPE EventProvider
@@ -452,6 +542,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__M_PO_TYPE_SinkHelper helper = (__M_PO_TYPE_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -468,10 +583,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("89f0e476-0c48-4be1-8a4a-bda5667324c9")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __D_NOTEPAD_Event 
+	[ComEventInterface(typeof(__D_NOTEPAD), typeof(__D_NOTEPAD_EventProvider))]
+	[ComVisible(false)]
+	public interface __D_NOTEPAD_Event 
 	{
+		void add_PropertyChanged (__D_NOTEPAD_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__D_NOTEPAD_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __D_NOTEPAD_PropertyChangedEventHandler ();
+	public delegate void __D_NOTEPAD_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region D_NOTEPAD EventProvider
@@ -557,6 +676,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__D_NOTEPAD_SinkHelper helper = (__D_NOTEPAD_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -573,10 +717,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("61c0d0f4-b5de-4ccd-bb66-80254c4d0b9c")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __D_STORES_Event 
+	[ComEventInterface(typeof(__D_STORES), typeof(__D_STORES_EventProvider))]
+	[ComVisible(false)]
+	public interface __D_STORES_Event 
 	{
+		void add_PropertyChanged (__D_STORES_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__D_STORES_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __D_STORES_PropertyChangedEventHandler ();
+	public delegate void __D_STORES_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region D_STORES EventProvider
@@ -662,6 +810,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__D_STORES_SinkHelper helper = (__D_STORES_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -678,10 +851,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("a419e832-1abe-7e49-86ad-159de7eab262")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __D_AR_RECEIVED_Event 
+	[ComEventInterface(typeof(__D_AR_RECEIVED), typeof(__D_AR_RECEIVED_EventProvider))]
+	[ComVisible(false)]
+	public interface __D_AR_RECEIVED_Event 
 	{
+		void add_PropertyChanged (__D_AR_RECEIVED_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__D_AR_RECEIVED_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __D_AR_RECEIVED_PropertyChangedEventHandler ();
+	public delegate void __D_AR_RECEIVED_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region D_AR_RECEIVED EventProvider
@@ -767,6 +944,31 @@ namespace PRITETIA
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__D_AR_RECEIVED_SinkHelper helper = (__D_AR_RECEIVED_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#region IDisposable Members
 		public void Dispose()
 		{
@@ -783,10 +985,14 @@ namespace PRITETIA
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.Guid("6252a473-e258-2c48-9274-d233ac20c675")]
 	[Obsolete("This interface may be removed in the next release of the product")]
-	internal interface __M_FIELD_MASTER_Event 
+	[ComEventInterface(typeof(__M_FIELD_MASTER), typeof(__M_FIELD_MASTER_EventProvider))]
+	[ComVisible(false)]
+	public interface __M_FIELD_MASTER_Event 
 	{
+		void add_PropertyChanged (__M_FIELD_MASTER_PropertyChangedEventHandler  handler);
+		void remove_PropertyChanged (__M_FIELD_MASTER_PropertyChangedEventHandler  handler);
 	}
-	internal delegate void __M_FIELD_MASTER_PropertyChangedEventHandler ();
+	public delegate void __M_FIELD_MASTER_PropertyChangedEventHandler ([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
 
 	#endregion
 	#region M_FIELD_MASTER EventProvider
@@ -870,6 +1076,31 @@ namespace PRITETIA
 		public __M_FIELD_MASTER_EventProvider(System.Object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__M_FIELD_MASTER_SinkHelper helper = (__M_FIELD_MASTER_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 
 		#region IDisposable Members

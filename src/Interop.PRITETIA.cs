@@ -5,9 +5,11 @@ namespace PRITETIA {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("AA108066-A1B2-4D86-96BE-BA99B06AAC0F")]
-    internal interface __D_STORES_ENC_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__D_STORES_ENC), typeof(PRITETIA.__D_STORES_ENC_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __D_STORES_ENC_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler pdsihSink);
@@ -16,27 +18,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __D_STORES_ENC_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __D_STORES_ENC_SinkHelper : PRITETIA.__D_STORES_ENC_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_STORES_ENC_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __D_STORES_ENC_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __D_STORES_ENC_EventProvider : PRITETIA.__D_STORES_ENC_Event, System.IDisposable {
@@ -105,17 +89,38 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__D_STORES_ENC_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__D_STORES_ENC_SinkHelper helper = (PRITETIA.__D_STORES_ENC_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("D08C5D68-8D1C-45EE-8144-52540FDB5C72")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __CS_AR_INVOICE_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__CS_AR_INVOICE), typeof(PRITETIA.__CS_AR_INVOICE_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __CS_AR_INVOICE_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler pdsihSink);
@@ -124,27 +129,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __CS_AR_INVOICE_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __CS_AR_INVOICE_SinkHelper : PRITETIA.__CS_AR_INVOICE_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__CS_AR_INVOICE_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __CS_AR_INVOICE_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __CS_AR_INVOICE_EventProvider : PRITETIA.__CS_AR_INVOICE_Event, System.IDisposable {
@@ -213,17 +200,38 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__CS_AR_INVOICE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__CS_AR_INVOICE_SinkHelper helper = (PRITETIA.__CS_AR_INVOICE_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("C106A06B-320E-4D5E-B790-E90D0917F27F")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __D_ACCT_SUM_RULE_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__D_ACCT_SUM_RULE), typeof(PRITETIA.__D_ACCT_SUM_RULE_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __D_ACCT_SUM_RULE_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler pdsihSink);
@@ -232,27 +240,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __D_ACCT_SUM_RULE_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __D_ACCT_SUM_RULE_SinkHelper : PRITETIA.__D_ACCT_SUM_RULE_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_ACCT_SUM_RULE_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __D_ACCT_SUM_RULE_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __D_ACCT_SUM_RULE_EventProvider : PRITETIA.__D_ACCT_SUM_RULE_Event, System.IDisposable {
@@ -321,17 +311,38 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__D_ACCT_SUM_RULE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__D_ACCT_SUM_RULE_SinkHelper helper = (PRITETIA.__D_ACCT_SUM_RULE_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("E7A898B1-E6C3-454F-985E-12DD876C0129")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __D_REQ_GRP_ROUTE_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__D_REQ_GRP_ROUTE), typeof(PRITETIA.__D_REQ_GRP_ROUTE_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __D_REQ_GRP_ROUTE_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler pdsihSink);
@@ -340,27 +351,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __D_REQ_GRP_ROUTE_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __D_REQ_GRP_ROUTE_SinkHelper : PRITETIA.__D_REQ_GRP_ROUTE_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_REQ_GRP_ROUTE_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __D_REQ_GRP_ROUTE_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __D_REQ_GRP_ROUTE_EventProvider : PRITETIA.__D_REQ_GRP_ROUTE_Event, System.IDisposable {
@@ -429,45 +422,44 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__D_REQ_GRP_ROUTE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__D_REQ_GRP_ROUTE_SinkHelper helper = (PRITETIA.__D_REQ_GRP_ROUTE_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("4FD6F1B7-A6D0-4880-914C-C7ED493704A3")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __ACCOUNT_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__ACCOUNT), typeof(PRITETIA.__ACCOUNT_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __ACCOUNT_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__ACCOUNT_PropertyChangedEventHandler pdsihSink);
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void remove_PropertyChanged(PRITETIA.__ACCOUNT_PropertyChangedEventHandler pdsihSink);
-    }
-    
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __ACCOUNT_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __ACCOUNT_SinkHelper : PRITETIA.__ACCOUNT_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__ACCOUNT_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__ACCOUNT_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__ACCOUNT_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__ACCOUNT_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__ACCOUNT_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
@@ -537,17 +529,38 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__ACCOUNT_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__ACCOUNT_SinkHelper helper = (PRITETIA.__ACCOUNT_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("3625648C-5189-403B-9312-94201CD8B908")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __D_MSG_LIBRARY_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__D_MSG_LIBRARY), typeof(PRITETIA.__D_MSG_LIBRARY_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __D_MSG_LIBRARY_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler pdsihSink);
@@ -556,27 +569,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __D_MSG_LIBRARY_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __D_MSG_LIBRARY_SinkHelper : PRITETIA.__D_MSG_LIBRARY_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__D_MSG_LIBRARY_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __D_MSG_LIBRARY_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __D_MSG_LIBRARY_EventProvider : PRITETIA.__D_MSG_LIBRARY_Event, System.IDisposable {
@@ -645,17 +640,38 @@ namespace PRITETIA {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
         }
         
+        ~__D_MSG_LIBRARY_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__D_MSG_LIBRARY_SinkHelper helper = (PRITETIA.__D_MSG_LIBRARY_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("680C5DAE-8EF9-4CED-8EE4-8D61F75F68BB")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal interface __HAND_WARRANTS_Event {
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(PRITETIA.__HAND_WARRANTS), typeof(PRITETIA.__HAND_WARRANTS_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __HAND_WARRANTS_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(-2147418111)]
         void add_PropertyChanged(PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler pdsihSink);
@@ -664,27 +680,9 @@ namespace PRITETIA {
         void remove_PropertyChanged(PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler pdsihSink);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal delegate void __HAND_WARRANTS_PropertyChangedEventHandler(int Index);
-    
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
-    internal class __HAND_WARRANTS_SinkHelper : PRITETIA.__HAND_WARRANTS_Event {
-        
-        public int m_dwCookie;
-        
-        public PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler m_PropertyChangedDelegate = null;
-        
-        public void add_PropertyChanged(PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler)(System.Delegate.Combine(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-        
-        public void remove_PropertyChanged(PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler pDelegate) {
-            this.m_PropertyChangedDelegate = ((PRITETIA.__HAND_WARRANTS_PropertyChangedEventHandler)(System.Delegate.Remove(this.m_PropertyChangedDelegate, pDelegate)));
-        }
-    }
+    public delegate void __HAND_WARRANTS_PropertyChangedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string PropName);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ilasm", "2.0.40716.0")]
     internal sealed partial class __HAND_WARRANTS_EventProvider : PRITETIA.__HAND_WARRANTS_Event, System.IDisposable {
@@ -751,6 +749,25 @@ namespace PRITETIA {
         
         public __HAND_WARRANTS_EventProvider(object typedObjectToTrack) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(typedObjectToTrack));
+        }
+        
+        ~__HAND_WARRANTS_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        PRITETIA.__HAND_WARRANTS_SinkHelper helper = (PRITETIA.__HAND_WARRANTS_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         public void Dispose() {

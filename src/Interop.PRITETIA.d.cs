@@ -151,20 +151,20 @@ public interface _D_GL_DETAIL
     string get_DiNo();
 
     /// <summary>
-    /// ExtraData is an interface pointer to a QSSKernel.QSSDictionary, not a string. The getter
+    /// ExtraData is an interface pointer to a TELTANORKernel.TELTANORDictionary, not a string. The getter
     /// returns a COM object reference, and its lifetime follows COM reference counting instead of
     /// value copying.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(0x6803000a)]
     [System.Runtime.CompilerServices.SpecialName]
-    void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref QSSKernel.QSSDictionary p0);
+    void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref TELTANORKernel.TELTANORDictionary p0);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(0x6803000a)]
     [System.Runtime.CompilerServices.SpecialName]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    QSSKernel.QSSDictionary get_ExtraData();
+    TELTANORKernel.TELTANORDictionary get_ExtraData();
 
     /// <summary>
     /// Filler is still a BStr property, and it is read and written like any other string field.

@@ -6,6 +6,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices.ComTypes;
     
     
+    [ComImport, Guid("64651417-F6B0-48E9-81CA-1C1E7EAA48BB"), CoClass(typeof(D_ACCT_SUM_CTLClass))]
+    public interface D_ACCT_SUM_CTL : _D_ACCT_SUM_CTL, __D_ACCT_SUM_CTL_Event
+    {
+    }
+
     /// <summary>
     /// COM import of a coclass: the runtime creates the native object and routes every extern
     /// member below to it by DispId, so no member has a managed body. The DispId pairs and the
@@ -141,11 +146,11 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027074)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         /// <summary>
         /// The bool is marshalled by the default interop rules on a dispatch interface, so it
         /// crosses as a COM VARIANT_BOOL.
@@ -187,5 +192,9 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809369)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_ACCT_SUM_CTL_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_ACCT_SUM_CTL_PropertyChangedEventHandler handler);
     }
 }

@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using TELTANORKernel;
 
+    [ComImport, Guid("4F18F6A5-8FD4-4C30-8C0E-7BE0D9F4F65C"), CoClass(typeof(D_AR_RECEIVEDClass))]
+    public interface D_AR_RECEIVED : _D_AR_RECEIVED, __D_AR_RECEIVED_Event
+    {
+    }
+
     /// <summary>
     /// ComImport with InternalCall externs means these members have no managed bodies. Every call
     /// is routed through COM interop to the registered component with this Guid, so that component
@@ -184,5 +189,9 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x60030020), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_AR_RECEIVED_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_AR_RECEIVED_PropertyChangedEventHandler handler);
     }
 }

@@ -2,6 +2,10 @@ namespace PRITETIA {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("BD2413E6-C6B1-479D-85E9-7BAC4DB1177F"), CoClass(typeof(D_STORES_ENCClass))]
+    public interface D_STORES_ENC : _D_STORES_ENC, __D_STORES_ENC_Event {
+    }
+
     /// <summary>
     /// COM-imported coclass: the runtime creates the underlying COM object and routes every extern
     /// member through the registered type library, so member signatures and DispIds here must match
@@ -320,5 +324,11 @@ namespace PRITETIA {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809377)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_STORES_ENC_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_STORES_ENC_PropertyChangedEventHandler handler);
     }
 }

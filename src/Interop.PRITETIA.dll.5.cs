@@ -6,6 +6,10 @@ namespace PRITETIA {
     
     #pragma warning disable 1591
     
+    [ComImport, Guid("7954E49C-267D-461C-A4DC-D8ABF467CDA3"), CoClass(typeof(PO_REQ_CONTROLClass))]
+    public interface PO_REQ_CONTROL : _PO_REQ_CONTROL, __PO_REQ_CONTROL_Event {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass. ComImport with ClassInterfaceType.None means the
     /// CLR creates the object through COM using this Guid, and every member below forwards to the
@@ -275,6 +279,12 @@ namespace PRITETIA {
         [DispId(1610809373)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string S, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__PO_REQ_CONTROL_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__PO_REQ_CONTROL_PropertyChangedEventHandler handler);
     }
     #pragma warning restore 1591
 }

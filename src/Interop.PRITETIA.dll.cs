@@ -137,6 +137,25 @@ namespace PRITETIA {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        __D_SHIP_ADDRESS_SinkHelper helper = (__D_SHIP_ADDRESS_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         /// <summary>
         /// Runs the class's Finalize cleanup directly, then suppresses the finalizer so the same
         /// cleanup does not run a second time.
@@ -255,6 +274,25 @@ namespace PRITETIA {
 			m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
 		}
 		
+		public void Finalize() {
+			System.Threading.Monitor.Enter(this);
+			try {
+				if (m_ConnectionPoint != null) {
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++) {
+						__CONTROL_SinkHelper helper = (__CONTROL_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception) {
+			}
+			finally {
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		/// <summary>
 		/// Finalize is called directly and then suppressed, so cleanup runs once.
 		/// </summary>
@@ -366,6 +404,25 @@ namespace PRITETIA {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        __BATCH_SinkHelper helper = (__BATCH_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         /// <summary>
         /// Finalize is called directly and then suppressed, so cleanup runs once.
         /// </summary>
@@ -475,6 +532,25 @@ namespace PRITETIA {
 			m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
 		}
 		
+		public void Finalize() {
+			System.Threading.Monitor.Enter(this);
+			try {
+				if (m_ConnectionPoint != null) {
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++) {
+						__D_VENDOR_COMMENT_SinkHelper helper = (__D_VENDOR_COMMENT_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception) {
+			}
+			finally {
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		/// <summary>
 		/// Finalize is called directly and then suppressed, so cleanup runs once.
 		/// </summary>
@@ -581,6 +657,25 @@ namespace PRITETIA {
         
         public __D_PO_REQ_CHG_HDR_EventProvider(object container) {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        __D_PO_REQ_CHG_HDR_SinkHelper helper = (__D_PO_REQ_CHG_HDR_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         /// <summary>
@@ -692,6 +787,25 @@ namespace PRITETIA {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        __FIELD_LINK_MASK_SinkHelper helper = (__FIELD_LINK_MASK_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         /// <summary>
         /// Finalize is called directly and then suppressed, so cleanup runs once.
         /// </summary>
@@ -799,6 +913,25 @@ namespace PRITETIA {
 		
 		public __APY_ACCOUNTS_EventProvider(object container) {
 			m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+		}
+		
+		public void Finalize() {
+			System.Threading.Monitor.Enter(this);
+			try {
+				if (m_ConnectionPoint != null) {
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++) {
+						__APY_ACCOUNTS_SinkHelper helper = (__APY_ACCOUNTS_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception) {
+			}
+			finally {
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		
 		/// <summary>

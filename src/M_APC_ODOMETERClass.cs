@@ -3,7 +3,12 @@ namespace PRITETIA
   using System;
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
-  using QSSKernel;
+  using TELTANORKernel;
+
+  [ComImport, Guid("AA493801-899B-4166-AB21-D0DAA4BF69AD"), CoClass(typeof(M_APC_ODOMETERClass))]
+  public interface M_APC_ODOMETER : _M_APC_ODOMETER, __M_APC_ODOMETER_Event
+  {
+  }
 
   /// <summary>
   /// COM coclass wrapper: the Guid must match the registered class, since ComImport makes the
@@ -88,12 +93,12 @@ namespace PRITETIA
     /// </summary>
     [DispId(1745027074)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSDictionary p0);
+    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORDictionary p0);
 
     [DispId(1745027074)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern QSSDictionary get_ExtraData();
+    public virtual extern TELTANORDictionary get_ExtraData();
 
     [DispId(1745027073)]
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,5 +137,8 @@ namespace PRITETIA
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809359)]
     public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event __M_APC_ODOMETER_PropertyChangedEventHandler PropertyChanged;
   }
 }

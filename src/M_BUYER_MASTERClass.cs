@@ -3,7 +3,12 @@ namespace PRITETIA
   using System;
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
-  using QSSKernel;
+  using TELTANORKernel;
+
+  [ComImport, Guid("B8E45D3F-1CB3-4158-98FD-7F501AC3BF84"), CoClass(typeof(M_BUYER_MASTERClass))]
+  public interface M_BUYER_MASTER : _M_BUYER_MASTER, __M_BUYER_MASTER_Event
+  {
+  }
 
   /// <summary>
   /// Buyer master coclass wrapper, laid out like the odometer record: every member is an extern COM
@@ -109,12 +114,12 @@ namespace PRITETIA
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1745027074)]
-    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSDictionary p0);
+    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORDictionary p0);
 
     [DispId(1745027074)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern QSSDictionary get_ExtraData();
+    public virtual extern TELTANORDictionary get_ExtraData();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1745027073)]
@@ -157,5 +162,11 @@ namespace PRITETIA
     [DispId(1610809362)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_PropertyChanged(__M_BUYER_MASTER_PropertyChangedEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_PropertyChanged(__M_BUYER_MASTER_PropertyChangedEventHandler handler);
   }
 }

@@ -1,9 +1,14 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, Guid("50A7C2D2-61EA-4C3D-AA30-491AC547B614"), CoClass(typeof(M_CONTROL_OBJSClass))]
+    public interface M_CONTROL_OBJS : _M_CONTROL_OBJS, __M_CONTROL_OBJS_Event
+    {
+    }
 
     /// <summary>
     /// Managed wrapper for a control entry held by a COM object; every member is extern and runs in
@@ -65,7 +70,7 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_IsEmpty();
         /// <summary>
@@ -75,7 +80,7 @@ namespace PRITETIA
         [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern DateTime get_GlobjAuditDate();
         [DispId(0x6803000b), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(0x6803000a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Filler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
@@ -108,5 +113,9 @@ namespace PRITETIA
         public virtual extern void set_GlobjAuditDate([In, Out] ref DateTime p0);
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__M_CONTROL_OBJS_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__M_CONTROL_OBJS_PropertyChangedEventHandler handler);
     }
 }

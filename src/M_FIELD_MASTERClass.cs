@@ -1,9 +1,14 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, Guid("9930669B-6DF0-4D36-ADC7-22890873D4AE"), CoClass(typeof(M_FIELD_MASTERClass))]
+    public interface M_FIELD_MASTER : _M_FIELD_MASTER, __M_FIELD_MASTER_Event
+    {
+    }
 
     /// <summary>
     /// Managed wrapper for a field definition held by a COM object. Members are extern and their
@@ -63,7 +68,7 @@ namespace PRITETIA
         public virtual extern int get_AuditTime();
         [DispId(0x6803000a), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         /// <summary>
         /// FieldSize is the only numeric field attribute apart from AuditTime. The other
         /// descriptors cross as BSTR strings.
@@ -81,7 +86,7 @@ namespace PRITETIA
         [DispId(0x6803000d), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_AuditTime([In, Out] ref int p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         /// <summary>
         /// Changes a value inside the COM object. The int is passed by reference as the interop
         /// signature requires.
@@ -120,5 +125,9 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)]
         public virtual extern void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__M_FIELD_MASTER_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__M_FIELD_MASTER_PropertyChangedEventHandler handler);
     }
 }

@@ -1,9 +1,14 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSSKernel;
+using TELTANORKernel;
 namespace PRITETIA
 {
+
+    [ComImport, Guid("F2B9DB6E-F597-46FB-A123-8FA066982673"), CoClass(typeof(M_REQ_GROUPClass))]
+    public interface M_REQ_GROUP : _M_REQ_GROUP, __M_REQ_GROUP_Event
+    {
+    }
 
     /// <summary>
     /// Runtime-callable wrapper for the COM coclass with this GUID; the runtime creates the real
@@ -27,12 +32,12 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027087)]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027087)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// The empty state is a property the component keeps for itself; it is not worked out here
@@ -219,5 +224,11 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809366)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__M_REQ_GROUP_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__M_REQ_GROUP_PropertyChangedEventHandler handler);
     }
 }

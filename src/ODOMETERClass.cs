@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 namespace PRITETIA
 {
 
+	[ComImport, Guid("63F3A711-403D-46A4-8C1F-90790D8F4B7A"), CoClass(typeof(ODOMETERClass))]
+	public interface ODOMETER : _ODOMETER, __ODOMETER_Event
+	{
+	}
+
 	/// <summary>
 	/// Runtime-callable wrapper for a COM coclass. The GUID is the class identifier the runtime
 	/// uses to create the object, so it must match the registered component exactly. The class
@@ -181,5 +186,11 @@ namespace PRITETIA
 		[System.Runtime.InteropServices.DispId(1610809360)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__ODOMETER_PropertyChangedEventHandler handler);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__ODOMETER_PropertyChangedEventHandler handler);
 	}
 }

@@ -3,6 +3,11 @@ using System.Runtime.InteropServices;
 namespace PRITETIA
 {
 
+	[ComImport, Guid("ED6BB2B2-CE44-4017-8F3A-B901232C9905"), CoClass(typeof(PAYROLLClass))]
+	public interface PAYROLL : _PAYROLL, __PAYROLL_Event
+	{
+	}
+
 	/// <summary>
 	/// Wrapper for the payroll ledger coclass. It follows the same layout as the counter wrapper:
 	/// the class GUID must match the registered component, and the event source is named in a
@@ -283,5 +288,11 @@ namespace PRITETIA
 		[System.Runtime.InteropServices.DispId(1610809368)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__PAYROLL_PropertyChangedEventHandler handler);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__PAYROLL_PropertyChangedEventHandler handler);
 	}
 }

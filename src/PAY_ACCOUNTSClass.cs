@@ -4,6 +4,10 @@ namespace PRITETIA {
     using System.Runtime.InteropServices;
     
     
+    [ComImport, Guid("B014AA21-EE96-47D5-8468-1673F03D6A90"), CoClass(typeof(PAY_ACCOUNTSClass))]
+    public interface PAY_ACCOUNTS : _PAY_ACCOUNTS, __PAY_ACCOUNTS_Event {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern stub routed through COM by the runtime, so
     /// signatures, DispIds and marshaling must match the type library exactly; changing any of them
@@ -240,5 +244,8 @@ namespace PRITETIA {
         [DispId(1610809370)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __PAY_ACCOUNTS_PropertyChangedEventHandler PropertyChanged;
     }
 }

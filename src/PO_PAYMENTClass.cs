@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("69B3638E-9EC8-4D86-817D-9C0E0B849135"), CoClass(typeof(PO_PAYMENTClass))]
+    public interface PO_PAYMENT : _PO_PAYMENT, __PO_PAYMENT_Event
+    {
+    }
+
     /// <summary>
     /// The Guid is the CLSID used to create the COM object, so it must match the registered
     /// component exactly. ComImport with the InternalCall externs means every member is forwarded
@@ -243,5 +248,7 @@ namespace PRITETIA
         /// </summary>
         [DispId(1610809388), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __PO_PAYMENT_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -2,6 +2,13 @@ namespace PRITETIA
 {
 	#pragma warning disable 1591
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("2FBC4E0B-DD13-4CAD-83C4-B37A76D59272")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.PO_REQ_ACCTClass))]
+	public interface PO_REQ_ACCT : _PO_REQ_ACCT, __PO_REQ_ACCT_Event
+	{
+	}
+
 	/// <summary>
 	/// COM coclass for one requisition account line; every member is extern and dispatched to the
 	/// registered COM object, so behaviour lives there and this class only fixes the marshalling
@@ -241,5 +248,11 @@ namespace PRITETIA
 		public virtual extern  void FromString([global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref  string S, [global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref  string strDataFormat);
 
 		#endregion
+
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__PO_REQ_ACCT_PropertyChangedEventHandler handler);
+
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__PO_REQ_ACCT_PropertyChangedEventHandler handler);
 	}
 }

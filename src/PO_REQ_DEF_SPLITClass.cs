@@ -1,10 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSSKernel;
+using TELTANORKernel;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("4227B186-CF63-450C-9227-45479CDD40BB"), CoClass(typeof(PO_REQ_DEF_SPLITClass))]
+	public interface PO_REQ_DEF_SPLIT : _PO_REQ_DEF_SPLIT, __PO_REQ_DEF_SPLIT_Event
+	{
+	}
+
 	/// <summary>
 	/// COM import of a coclass whose members are all implemented by the registered COM server. The
 	/// Guid must match that server's CLSID, or creating the class fails.
@@ -39,12 +44,12 @@ namespace PRITETIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern QSSDictionary get_ExtraData();
+		public virtual extern TELTANORDictionary get_ExtraData();
 
 		[DispId(1745027080)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary value);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary value);
 
 		[DispId(1745027079)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -162,5 +167,11 @@ namespace PRITETIA
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__PO_REQ_DEF_SPLIT_PropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__PO_REQ_DEF_SPLIT_PropertyChangedEventHandler handler);
 	}
 }

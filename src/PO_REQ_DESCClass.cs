@@ -1,10 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QSSKernel;
+using TELTANORKernel;
 
 namespace PRITETIA
 {
+	[ComImport, Guid("736D1628-620F-43DC-811E-9A3BD5EE0A77"), CoClass(typeof(PO_REQ_DESCClass))]
+	public interface PO_REQ_DESC : _PO_REQ_DESC, __PO_REQ_DESC_Event
+	{
+	}
+
 	/// <summary>
 	/// Coclass for a requisition description line. Its DispIds differ from the split class, so
 	/// DispIds from one class cannot be used on the other.
@@ -35,12 +40,12 @@ namespace PRITETIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern QSSDictionary get_ExtraData();
+		public virtual extern TELTANORDictionary get_ExtraData();
 
 		[DispId(1745027083)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary value);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary value);
 
 		[DispId(1745027082)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -195,5 +200,11 @@ namespace PRITETIA
 		[DispId(1610809363)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__PO_REQ_DESC_PropertyChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__PO_REQ_DESC_PropertyChangedEventHandler handler);
 	}
 }

@@ -5,6 +5,11 @@ using TELTANORKernel;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("F0D03966-0724-432F-B3EB-8BECC41457FA"), CoClass(typeof(PO_REQ_ITEMClass))]
+    public interface PO_REQ_ITEM : _PO_REQ_ITEM, __PO_REQ_ITEM_Event
+    {
+    }
+
     /// <summary>
     /// The runtime forwards every call to the COM object registered under this CLSID, and none of
     /// the extern members has a managed body. The event source list is a null-separated,
@@ -184,5 +189,7 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809375)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __PO_REQ_ITEM_PropertyChangedEventHandler PropertyChanged;
     }
 }

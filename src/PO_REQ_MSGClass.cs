@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
+    [ComImport, Guid("C3AFF39C-93EC-4B9B-AA8B-29F1B6926155"), CoClass(typeof(PO_REQ_MSGClass))]
+    public interface PO_REQ_MSG : _PO_REQ_MSG, __PO_REQ_MSG_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall, so calls go through the runtime
     /// to the registered COM object. The Guid, DispIds and signatures must match the type library
@@ -22,14 +27,14 @@ namespace PRITETIA
         /// property. Changing either DispId breaks the pairing.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6801000d)]
-        public virtual extern void set_ExtraData([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         /// <summary>
         /// The getter returns the COM dictionary interface itself, so changes made through it act
         /// on the object's own data.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6801000d)]
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty is writable, so the flag can be set by the caller and is not necessarily derived
@@ -141,5 +146,11 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030014)]
         public virtual extern void FromString([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__PO_REQ_MSG_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__PO_REQ_MSG_PropertyChangedEventHandler handler);
     }
 }

@@ -1,6 +1,6 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -35,7 +35,7 @@ namespace PRITETIA
         /// order, can bind a call to the wrong property.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)] [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)]
         public virtual extern bool get_IsEmpty();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -82,7 +82,7 @@ namespace PRITETIA
         /// dictionary object rather than separate copies.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         /// <summary>
         /// IsEmpty has a public setter, so callers can change the flag directly without touching
         /// any field.
@@ -121,6 +121,10 @@ namespace PRITETIA
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)] [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_MSG_LIBRARY_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_MSG_LIBRARY_PropertyChangedEventHandler handler);
     }
 
     /// <summary>
@@ -132,7 +136,7 @@ namespace PRITETIA
     public class D_NOTEPADClass : _D_NOTEPAD, PRITETIA.D_NOTEPAD, __D_NOTEPAD_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSDictionary get_ExtraData();
+        public virtual extern TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)]
         public virtual extern bool get_IsEmpty();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -169,7 +173,7 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)]
         public virtual extern void let_Tag([MarshalAs(UnmanagedType.Struct), In, Out] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)]
@@ -192,5 +196,9 @@ namespace PRITETIA
         public virtual extern void set_Tag([MarshalAs(UnmanagedType.Struct), In, Out] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)]
         public virtual extern void set_NtglText([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_NOTEPAD_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_NOTEPAD_PropertyChangedEventHandler handler);
     }
 }

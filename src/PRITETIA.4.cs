@@ -6,15 +6,19 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Outgoing event interface for the payment class. It declares no members, so a sink attached
-    /// to it receives no callbacks. The GUID must stay as registered, because COM connection points
-    /// look the interface up by this identifier.
+    /// Event interface for the payment class: its add and remove members are carried out by
+    /// __EP_PAYMENT_EventProvider, which advises a sink on the __EP_PAYMENT connection point.
     /// </summary>
     [Guid("24E810C3-9044-42E6-A0EC-AFB833CCB201")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport]
+    [ComEventInterface(typeof(__EP_PAYMENT), typeof(__EP_PAYMENT_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public interface __EP_PAYMENT_Event
     {
+        void add_PropertyChanged(__EP_PAYMENT_PropertyChangedEventHandler eventHandler);
+        void remove_PropertyChanged(__EP_PAYMENT_PropertyChangedEventHandler eventHandler);
     }
 
     /// <summary>
@@ -374,6 +378,11 @@ namespace PRITETIA
         [DispId(0x6003002d)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+    }
+
+    [ComImport, Guid("9E4FB458-AEFE-41B2-B703-77F852BDADDA"), CoClass(typeof(EP_PAYMENTClass))]
+    public interface EP_PAYMENT : _EP_PAYMENT, __EP_PAYMENT_Event
+    {
     }
 
     /// <summary>
@@ -768,5 +777,9 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003002d)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__EP_PAYMENT_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__EP_PAYMENT_PropertyChangedEventHandler handler);
     }
 }

@@ -1,6 +1,13 @@
 namespace PRITETIA
 {
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("159A744B-0058-4E9B-AF6B-F8F42AB9C773")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.M_COMMODITYClass))]
+	public interface M_COMMODITY : _M_COMMODITY, __M_COMMODITY_Event
+	{
+	}
+
 	/// <summary>
 	/// COM coclass for the goods record; the CLR creates the object through COM, and every member
 	/// forwards to it, so nothing here runs managed logic. ComSourceInterfaces takes a
@@ -108,13 +115,13 @@ namespace PRITETIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1745027074)]
-		public virtual extern void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]ref QSSKernel.QSSDictionary p0);
+		public virtual extern void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]ref TELTANORKernel.TELTANORDictionary p0);
 		
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1745027074)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 		
 		
 		/// <summary>
@@ -170,8 +177,19 @@ namespace PRITETIA
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1610809360)]
 		public virtual extern void FromString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]ref string S, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]ref string strDataFormat);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__M_COMMODITY_PropertyChangedEventHandler handler);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__M_COMMODITY_PropertyChangedEventHandler handler);
 	}
 	
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("E2F620C3-A8A9-4B60-9809-DBF109F87A66")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.M_CONTROL_DATEClass))]
+	public interface M_CONTROL_DATE : _M_CONTROL_DATE, __M_CONTROL_DATE_Event
+	{
+	}
+
 	/// <summary>
 	/// COM coclass for the control-date record, built like M_COMMODITYClass; its events come from
 	/// __M_CONTROL_DATE, and it keeps the same AsString/FromString DispIds.
@@ -252,13 +270,13 @@ namespace PRITETIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1745027076)]
-		public virtual extern void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]ref QSSKernel.QSSDictionary p0);
+		public virtual extern void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]ref TELTANORKernel.TELTANORDictionary p0);
 		
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1745027076)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 		
 		
 		/// <summary>
@@ -325,5 +343,9 @@ namespace PRITETIA
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(1610809360)]
 		public virtual extern void FromString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]ref string S, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]ref string strDataFormat);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void add_PropertyChanged(__M_CONTROL_DATE_PropertyChangedEventHandler handler);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void remove_PropertyChanged(__M_CONTROL_DATE_PropertyChangedEventHandler handler);
 	}
 }

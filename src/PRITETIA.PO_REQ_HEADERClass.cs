@@ -306,5 +306,7 @@ namespace PRITETIA
     /// </summary>
     [DispId(1610809399), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event __PO_REQ_HEADER_PropertyChangedEventHandler PropertyChanged;
   }
 }

@@ -101,6 +101,31 @@ namespace PRITETIA
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
         }
 
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __AC_BDG_DETAIL_SinkHelper helper = (__AC_BDG_DETAIL_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -198,6 +223,31 @@ namespace PRITETIA
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
         }
 
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __CANNED_PAY_DIST_SinkHelper helper = (__CANNED_PAY_DIST_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -288,6 +338,31 @@ namespace PRITETIA
         public __D_REQ_CHG_LOG_EventProvider(object RCWObject)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __D_REQ_CHG_LOG_SinkHelper helper = (__D_REQ_CHG_LOG_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()
@@ -382,6 +457,31 @@ namespace PRITETIA
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
         }
 
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __D_REQ_USER_GROUP_SinkHelper helper = (__D_REQ_USER_GROUP_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -472,6 +572,31 @@ namespace PRITETIA
         public __PAY_VOUCHER_EventProvider(object RCWObject)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __PAY_VOUCHER_SinkHelper helper = (__PAY_VOUCHER_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()
@@ -566,6 +691,31 @@ namespace PRITETIA
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
         }
 
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __PO_REQ_HEADER_SinkHelper helper = (__PO_REQ_HEADER_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -656,6 +806,31 @@ namespace PRITETIA
         public __PO_REQ_ITEM_EventProvider(object RCWObject)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __PO_REQ_ITEM_SinkHelper helper = (__PO_REQ_ITEM_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         public void Dispose()

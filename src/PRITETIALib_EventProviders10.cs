@@ -85,6 +85,29 @@ namespace PRITETIA
             }
         }
 
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __BEN_DISTRIBUTION_SinkHelper helper = (__BEN_DISTRIBUTION_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -170,6 +193,29 @@ namespace PRITETIA
             }
         }
 
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __EST_PAYABLES_SinkHelper helper = (__EST_PAYABLES_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -248,6 +294,29 @@ namespace PRITETIA
                             return;
                         }
                     }
+                }
+            }
+        }
+
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __PROGRAM_OPTION_SinkHelper helper = (__PROGRAM_OPTION_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
                 }
             }
         }
@@ -338,6 +407,29 @@ namespace PRITETIA
             }
         }
 
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __PO_REQ_DEF_SPLIT_SinkHelper helper = (__PO_REQ_DEF_SPLIT_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();
@@ -421,6 +513,29 @@ namespace PRITETIA
                             return;
                         }
                     }
+                }
+            }
+        }
+
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __PO_REQ_MSG_SinkHelper helper = (__PO_REQ_MSG_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
                 }
             }
         }

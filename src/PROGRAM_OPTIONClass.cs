@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
+    [ComImport, Guid("3E60C18C-F69B-48B2-9089-443B042B3F03"), CoClass(typeof(PROGRAM_OPTIONClass))]
+    public interface PROGRAM_OPTION : _PROGRAM_OPTION, __PROGRAM_OPTION_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for the program option record. It has the same interop rules as the
     /// requisition message: the Guid, DispIds and member order must stay as the type library
@@ -55,10 +60,10 @@ namespace PRITETIA
         public virtual extern string get_DiNo();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68010003)]
-        public virtual extern void set_ExtraData([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68010003)]
         [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68010002)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
@@ -93,5 +98,11 @@ namespace PRITETIA
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000f)]
         public virtual extern void FromString([In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__PROGRAM_OPTION_PropertyChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__PROGRAM_OPTION_PropertyChangedEventHandler handler);
     }
 }

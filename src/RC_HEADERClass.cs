@@ -5,6 +5,11 @@ namespace PRITETIA
     using System.Runtime.InteropServices;
     using TELTANORKernel;
 
+    [ComImport, Guid("E803F2CA-011E-445D-873D-780E9236610F"), CoClass(typeof(RC_HEADERClass))]
+    public interface RC_HEADER : _RC_HEADER, __RC_HEADER_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is extern and forwards to the registered component, so
     /// field storage, validation and the string format all live there. Members must keep the same
@@ -228,5 +233,9 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001e)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__RC_HEADER_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__RC_HEADER_PropertyChangedEventHandler handler);
     }
 }

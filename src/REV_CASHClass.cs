@@ -4,6 +4,10 @@ namespace PRITETIA {
     using System.Runtime.CompilerServices;
     
     
+    [ComImport, Guid("2D199755-52EB-4E2F-843B-71B6EB224F10"), CoClass(typeof(REV_CASHClass))]
+    public interface REV_CASH : _REV_CASH, __REV_CASH_Event {
+    }
+
     /// <summary>
     /// COM class wrapper: every member is an InternalCall extern, so the runtime forwards each call
     /// to the COM object and no managed body exists. Member order, DispIds and signatures must
@@ -333,5 +337,11 @@ namespace PRITETIA {
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
 
         #endregion
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__REV_CASH_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__REV_CASH_PropertyChangedEventHandler handler);
     }
 }

@@ -4,6 +4,11 @@ namespace PRITETIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("131C8392-0B04-4C02-8663-D89CDBA87EBF"), CoClass(typeof(TRAVEL_CLAIMClass))]
+    public interface TRAVEL_CLAIM : _TRAVEL_CLAIM, __TRAVEL_CLAIM_Event
+    {
+    }
+
     /// <summary>
     /// Runtime callable wrapper for the COM class with this GUID. Every member is extern and
     /// InternalCall, so the runtime forwards each call to the COM object; no logic runs in .NET.
@@ -352,5 +357,9 @@ namespace PRITETIA
         /// </summary>
         [DispId(0x60030038), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__TRAVEL_CLAIM_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__TRAVEL_CLAIM_PropertyChangedEventHandler handler);
     }
 }

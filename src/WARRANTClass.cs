@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace PRITETIA
 {
+    [ComImport, Guid("7D6D128E-08C1-4399-A476-C9B3C7D96502"), CoClass(typeof(WARRANTClass))]
+    public interface WARRANT : _WARRANT, __WARRANT_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is extern with InternalCall, so the runtime routes each
     /// call through the COM object and no managed body exists. Members must stay in the order and
@@ -103,12 +108,12 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027089)]
         [SpecialName]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027089)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027088)]
         [SpecialName]
@@ -294,5 +299,9 @@ namespace PRITETIA
         public virtual extern void FromString(
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, 
             [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__WARRANT_PropertyChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__WARRANT_PropertyChangedEventHandler handler);
     }
 }

@@ -132,13 +132,13 @@ namespace PRITETIA
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027094)]
-        void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027094)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

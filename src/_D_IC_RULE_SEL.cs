@@ -20,12 +20,12 @@ namespace PRITETIA
         /// </summary>
         [DispId(unchecked(0x6803000E))]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(unchecked(0x6803000E))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         /// <summary>
         /// DateTime crosses as an OLE Automation DATE, so values outside that type's range or

@@ -16,12 +16,12 @@ namespace PRITETIA
     {
         [DispId(unchecked(0x6803000C))]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
         [DispId(unchecked(0x6803000C))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
 
         [DispId(unchecked(0x6803000B))]
         [MethodImpl(MethodImplOptions.InternalCall)]

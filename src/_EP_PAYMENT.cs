@@ -1,6 +1,6 @@
 namespace PRITETIA;
 
-using QSSKernel;
+using TELTANORKernel;
 
 /// <summary>
 /// COM reaches this interface through its vtable, so the declaration order of every member here
@@ -203,7 +203,7 @@ public interface _EP_PAYMENT {
 	
 	/// <summary>
 	/// ExtraData passes an interface pointer, not a copy of the dictionary's contents. Marshaling
-	/// it as Interface means the caller needs a QSSDictionary COM object, not an arbitrary managed
+	/// it as Interface means the caller needs a TELTANORDictionary COM object, not an arbitrary managed
 	/// dictionary.
 	/// </summary>
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -212,13 +212,13 @@ public interface _EP_PAYMENT {
 	void set_ExtraData([System.Runtime.InteropServices.In]
 		[System.Runtime.InteropServices.Out]
 		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		ref QSSDictionary value);
+		ref TELTANORDictionary value);
 	
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[System.Runtime.CompilerServices.SpecialName]
 	[System.Runtime.InteropServices.DispId(1745027098)]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-	QSSDictionary get_ExtraData();
+	TELTANORDictionary get_ExtraData();
 	
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[System.Runtime.CompilerServices.SpecialName]

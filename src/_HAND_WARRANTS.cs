@@ -60,10 +60,10 @@ namespace PRITETIA
         /// itself rather than a copy of it.
         /// </summary>
         [DispId(0x68020011)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [DispId(0x68020011)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         [DispId(0x68020010)]
         void set_Flag([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68020010)]

@@ -91,13 +91,13 @@ namespace PRITETIA {
         [SpecialName()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1745027090)]
-        void set_ExtraData([In(), Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
+        void set_ExtraData([In(), Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
         
         [SpecialName()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1745027090)]
         [ return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         
         /// <summary>
         /// The bool crosses as a COM VARIANT_BOOL in this signature.

@@ -1,6 +1,6 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -57,9 +57,9 @@ namespace PRITETIA
         [DispId(0x6803000a)]
         void set_LineNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x6803000d)]
-        QSSDictionary get_ExtraData();
+        TELTANORDictionary get_ExtraData();
         [DispId(0x6803000d)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(0x68030000)]
         string get_Zero();
         [DispId(0x68030000)]

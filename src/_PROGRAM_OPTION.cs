@@ -1,6 +1,6 @@
 namespace PRITETIA
 {
-    using QSSKernel;
+    using TELTANORKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -39,9 +39,9 @@ namespace PRITETIA
         [DispId(0x6803000a)]
         void set_AuditDate([In, Out] ref DateTime p0);
         [DispId(0x68030003)]
-        QSSDictionary get_ExtraData();
+        TELTANORDictionary get_ExtraData();
         [DispId(0x68030003)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
         [DispId(0x68030000)]
         object get_Tag();
         [DispId(0x68030000)]

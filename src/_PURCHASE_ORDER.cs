@@ -113,10 +113,10 @@ namespace PRITETIA
         /// a reference to the same object, and the getter does not return a copy.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030010)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030010)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QSSKernel.QSSDictionary get_ExtraData();
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000f)]
         void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000f)]

@@ -209,19 +209,19 @@ namespace PRITETIA
 		string get_Dist();
 
 		/// <summary>
-		/// ExtraData is marshalled as a COM interface pointer to a QSSKernel.QSSDictionary, so the
+		/// ExtraData is marshalled as a COM interface pointer to a TELTANORKernel.TELTANORDictionary, so the
 		/// setter hands over an object reference rather than a copy of its contents.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027110)]
-		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
+		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027110)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		QSSKernel.QSSDictionary get_ExtraData();
+		TELTANORKernel.TELTANORDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

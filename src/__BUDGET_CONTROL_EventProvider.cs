@@ -81,6 +81,29 @@ internal sealed class __BUDGET_CONTROL_EventProvider : __BUDGET_CONTROL_Event , 
 		this.m_ConnectionPointContainer = (IConnectionPointContainer)rcw;
 	}
 
+	~__BUDGET_CONTROL_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__BUDGET_CONTROL_SinkHelper helper = (__BUDGET_CONTROL_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);

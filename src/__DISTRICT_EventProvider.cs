@@ -81,6 +81,29 @@ internal sealed class __DISTRICT_EventProvider : __DISTRICT_Event , IDisposable
 		this.m_ConnectionPointContainer = (IConnectionPointContainer)rcw;
 	}
 
+	~__DISTRICT_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__DISTRICT_SinkHelper helper = (__DISTRICT_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);

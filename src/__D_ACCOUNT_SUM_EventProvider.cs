@@ -105,6 +105,31 @@ namespace PRITETIA
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objToWrap;
     }
 
+    public void Finalize()
+    {
+      System.Threading.Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++)
+          {
+            PRITETIA.__D_ACCOUNT_SUM_SinkHelper helper = (PRITETIA.__D_ACCOUNT_SUM_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (Exception)
+      {
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+
     public void Dispose()
     {
       // SuppressFinalize afterwards stops the collector from running the finalizer a second time.

@@ -106,6 +106,31 @@ namespace PRITETIA
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objToWrap;
     }
 
+    public void Finalize()
+    {
+      System.Threading.Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++)
+          {
+            PRITETIA.__D_GL_CONTROL_SinkHelper helper = (PRITETIA.__D_GL_CONTROL_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (Exception)
+      {
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+
     public void Dispose()
     {
       // SuppressFinalize keeps the collector from running the finalizer again.

@@ -62,6 +62,31 @@ namespace PRITETIA
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCW;
         }
 
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        __D_REQ_COPY_SinkHelper helper = (__D_REQ_COPY_SinkHelper)this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             this.Finalize();

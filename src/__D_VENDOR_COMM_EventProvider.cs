@@ -81,6 +81,29 @@ internal sealed class __D_VENDOR_COMM_EventProvider : __D_VENDOR_COMM_Event , ID
 		this.m_ConnectionPointContainer = (IConnectionPointContainer)rcw;
 	}
 
+	~__D_VENDOR_COMM_EventProvider()
+	{
+		lock (this)
+		{
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__D_VENDOR_COMM_SinkHelper helper = (__D_VENDOR_COMM_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+
 	public void Dispose()
 	{
 		GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);

@@ -84,6 +84,29 @@ namespace PRITETIA
             }
         }
 
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            __M_COMMODITY_SinkHelper helper = (__M_COMMODITY_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

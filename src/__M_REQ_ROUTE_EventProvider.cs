@@ -100,6 +100,31 @@ namespace PRITETIA
 
 		#region IDisposable Members
 
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__M_REQ_ROUTE_SinkHelper helper = (__M_REQ_ROUTE_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();

@@ -27,6 +27,31 @@ namespace PRITETIA
 
        #region IDisposable Member
 
+       public void Finalize()
+       {
+           System.Threading.Monitor.Enter(this);
+           try
+           {
+               if (this.m_ConnectionPoint != null)
+               {
+                   int count = this.m_aEventSinkHelpers.Count;
+                   for (int index = 0; index < count; index++)
+                   {
+                       __PO_REQ_DESC_SinkHelper helper = (__PO_REQ_DESC_SinkHelper)this.m_aEventSinkHelpers[index];
+                       this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                   }
+                   Marshal.ReleaseComObject(this.m_ConnectionPoint);
+               }
+           }
+           catch (Exception)
+           {
+           }
+           finally
+           {
+               System.Threading.Monitor.Exit(this);
+           }
+       }
+
        public void Dispose()
        {
            this.Finalize();

@@ -107,6 +107,31 @@ namespace PRITETIA
       m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objToWrap;
     }
 
+    public void Finalize()
+    {
+      System.Threading.Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          int count = m_aEventSinkHelpers.Count;
+          for (int index = 0; index < count; index++)
+          {
+            PRITETIA.__REV_CASH_SinkHelper helper = (PRITETIA.__REV_CASH_SinkHelper)m_aEventSinkHelpers[index];
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (Exception)
+      {
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+
     public void Dispose()
     {
       Finalize();

@@ -1,6 +1,12 @@
 namespace PRITETIA {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("61A559AA-B9CD-4C40-91D1-B139DADC8B6B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRITETIA.D_ACCOUNT_SUMClass))]
+    public interface D_ACCOUNT_SUM : _D_ACCOUNT_SUM, __D_ACCOUNT_SUM_Event {
+    }
+
     /// <summary>
     /// COM class wrapper for the ledger's account summary record; every member is an extern
     /// InternalCall, so the runtime forwards each call to the registered COM object and no logic
@@ -281,5 +287,11 @@ namespace PRITETIA {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809369)]
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_PropertyChanged(__D_ACCOUNT_SUM_PropertyChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_PropertyChanged(__D_ACCOUNT_SUM_PropertyChangedEventHandler handler);
     }
 }

@@ -1,0 +1,310 @@
+namespace PRITETIA
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Record interface of AR_RECEIVEDClass, with the coclass's members in the coclass's order,
+    /// since a ComImport interface is called by vtable slot. The sources hold no IID for it: the
+    /// Guid below is a new one, to be replaced by the IID in the registered type library.
+    /// </summary>
+    [ComImport, Guid("5522C776-C2CE-4C91-87FC-81D38674DEAB"), TypeLibType(((short)(4304)))]
+    public interface _AR_RECEIVED
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027099)]
+        void set_Acctclass([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027099)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Acctclass();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027098)]
+        void set_Amount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027098)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        decimal get_Amount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027097)]
+        void set_AuditDate([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027097)]
+        System.DateTime get_AuditDate();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027096)]
+        void set_AuditId([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027096)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AuditId();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027095)]
+        void set_AuditTime([In, Out] ref int p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027095)]
+        int get_AuditTime();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027092)]
+        void set_DateEnt([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027092)]
+        System.DateTime get_DateEnt();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027091)]
+        void set_DateStamp([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027091)]
+        System.DateTime get_DateStamp();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027090)]
+        void set_DebitObjt([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027090)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_DebitObjt();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027089)]
+        void set_DebitObjtFlag([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027089)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_DebitObjtFlag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027088)]
+        void set_Deposit([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027088)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Deposit();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027087)]
+        void set_Desc([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027087)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Desc();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027086)]
+        void set_DiNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027086)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_DiNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027085)]
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027085)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027084)]
+        void set_Filler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027084)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Filler();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027083)]
+        void set_GlOb([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027083)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_GlOb();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027082)]
+        void set_IsEmpty([In, Out] ref bool p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027082)]
+        bool get_IsEmpty();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027081)]
+        void set_Kind([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027081)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Kind();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027080)]
+        void set_No([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027080)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_No();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027079)]
+        void set_PostType([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PostType();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027078)]
+        void set_ReconAmount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027078)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        decimal get_ReconAmount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027077)]
+        void set_ReconOb([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027077)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ReconOb();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027076)]
+        void set_RefDist([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027076)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_RefDist();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027075)]
+        void set_RefYear([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027075)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_RefYear();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_Tag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027073)]
+        void set_UseXrGlObFlag([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027073)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_UseXrGlObFlag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027072)]
+        void set_YrNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_YrNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610809375)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610809376)]
+        void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+    }
+}

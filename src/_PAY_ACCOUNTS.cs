@@ -1,0 +1,244 @@
+namespace PRITETIA
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Record interface of PAY_ACCOUNTSClass, with the coclass's members in the coclass's order,
+    /// since a ComImport interface is called by vtable slot. The sources hold no IID for it: the
+    /// Guid below is a new one, to be replaced by the IID in the registered type library.
+    /// </summary>
+    [ComImport, Guid("B014AA21-EE96-47D5-8468-1673F03D6A90"), TypeLibType(((short)(4304)))]
+    public interface _PAY_ACCOUNTS
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027093)]
+        void set_Acctclass([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027093)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Acctclass();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027092)]
+        void set_Active([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027092)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Active();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027091)]
+        void set_ActualDatePaid([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027091)]
+        System.DateTime get_ActualDatePaid();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027090)]
+        void set_Amount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027090)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        decimal get_Amount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027089)]
+        void set_AuditId([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027089)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AuditId();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027088)]
+        void set_AuditTime([In, Out] ref int p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027088)]
+        int get_AuditTime();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027085)]
+        void set_DatePaid([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027085)]
+        System.DateTime get_DatePaid();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027084)]
+        void set_DateUsed([In, Out] ref System.DateTime p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027084)]
+        System.DateTime get_DateUsed();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027083)]
+        void set_DiNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027083)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_DiNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027082)]
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027082)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TELTANORKernel.TELTANORDictionary get_ExtraData();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027081)]
+        void set_Filler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027081)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Filler();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027080)]
+        void set_IsEmpty([In, Out] ref bool p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027080)]
+        bool get_IsEmpty();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027079)]
+        void set_LiabFlag([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_LiabFlag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027078)]
+        void set_PositNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027078)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PositNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027077)]
+        void set_PositPpaSeq([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027077)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PositPpaSeq();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027076)]
+        void set_PositPppSeq([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027076)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PositPppSeq();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027075)]
+        void set_PostingCtl([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027075)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PostingCtl();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027074)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_Tag();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027073)]
+        void set_WrNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027073)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_WrNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027072)]
+        void set_YrNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [SpecialName]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_YrNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610809369)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1610809370)]
+        void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+    }
+}
