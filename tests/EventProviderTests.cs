@@ -92,6 +92,21 @@ public class EventProviderTests
     }
 
     [Fact]
+    public void Removing_a_handler_that_was_never_added_changes_nothing()
+    {
+        ForEachEventInterface((eventInterface, joined) =>
+        {
+            var stranger = Delegate.CreateDelegate(joined.Add.GetParameters()[0].ParameterType, new Recorder(), nameof(Recorder.On));
+            joined.Remove.Invoke(joined.Provider, new object[] { stranger });
+            Assert.Empty(joined.Container.AskedIids);
+
+            joined.Subscribe(new Recorder());
+            joined.Remove.Invoke(joined.Provider, new object[] { stranger });
+            Assert.Single(joined.Container.Advised);
+        });
+    }
+
+    [Fact]
     public void Dispose_unadvises_every_sink()
     {
         ForEachEventInterface((eventInterface, joined) =>
