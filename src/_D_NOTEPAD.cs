@@ -6,10 +6,10 @@ namespace PRITETIA
 
     /// <summary>
     /// Record interface of D_NOTEPADClass, with the coclass's members in the coclass's order, since
-    /// a ComImport interface is called by vtable slot. The sources hold no IID for it: the Guid
-    /// below is a new one, to be replaced by the IID in the registered type library.
+    /// a ComImport interface is called by vtable slot. Its IID is the one its coclass interface
+    /// D_NOTEPAD carries.
     /// </summary>
-    [ComImport, Guid("CD74C54A-8EEF-433E-A8FF-9B6EA8C7F576"), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("4C98A192-4CC8-4470-BF08-5FA353DC812E"), TypeLibType(((short)(4304)))]
     public interface _D_NOTEPAD
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace Interop.PRITETIA.Tests;
 
 /// <summary>
 /// How the COM runtime joins the pieces: coclass to its source, record and event interfaces,
-/// event interface to its source and provider, coclass interface to its coclass.
+/// event interface to its source and provider, coclass interface to its coclass and record interface.
 /// </summary>
 public class WiringTests
 {
@@ -51,6 +51,10 @@ public class WiringTests
             var coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>()?.CoClass;
             if (coclass != null && !coclassInterface.IsAssignableFrom(coclass))
                 failures.Add(coclassInterface.Name + ": not implemented by " + coclass.Name);
+            // A coclass interface carries its record interface's IID; D_MSG_LIBRARY's two differ in the sources.
+            var record = coclassInterface.Name.StartsWith('_') ? null : Library.GetType("PRITETIA._" + coclassInterface.Name);
+            if (coclass != null && record != null && record.GUID != coclassInterface.GUID && coclassInterface.Name != "D_MSG_LIBRARY")
+                failures.Add(coclassInterface.Name + ": IID differs from " + record.Name + "'s");
         }
 
         Assert.True(failures.Count == 0, string.Join("\n", failures));
