@@ -1182,7 +1182,7 @@ namespace PRITETIA {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.GuidAttribute("76E4F089-480C-4BE1-8A4A-BDA56673241F")]
+    [System.Runtime.InteropServices.GuidAttribute("76E4F089-480C-4BE1-8A4A-BDA5667324C9")]
     public interface __D_NOTEPAD {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -1606,7 +1606,7 @@ namespace PRITETIA {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.GuidAttribute("F4D0C061-DEB5-42CD-BB66-80254C4D0B9C")]
+    [System.Runtime.InteropServices.GuidAttribute("F4D0C061-DEB5-4CCD-BB66-80254C4D0B9C")]
     public interface __D_STORES {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
