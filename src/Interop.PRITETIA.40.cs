@@ -1867,7 +1867,7 @@ namespace PRITETIA {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.GuidAttribute("AB6C4C47-991F-497F-ADF6-EF26EEF80620")]
+    [System.Runtime.InteropServices.GuidAttribute("AB6C4C47-1F99-497F-ADF6-EF26EEF80620")]
     public interface __M_BUYER_MASTER {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
