@@ -29,7 +29,7 @@ namespace PRITETIA
             // this event source, throws. Neither field is then set, and the next add tries Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // Init runs only while the connection point is null, so replacing the list here never
             // discards live helpers.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -165,7 +165,7 @@ namespace PRITETIA
             // little-endian layout as the other providers, and each provider has its own ID.
             gd = new System.Guid(new byte[] { 200, 0xe3, 0xc6, 0xa9, 0x91, 0xcf, 0x8d, 0x4b, 0xa8, 0xbf, 0x1f, 0xe7, 0x34, 0xa6, 0x8f, 0x18 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -280,7 +280,7 @@ namespace PRITETIA
             // Interface ID of this object's event source, in Guid(byte[]) field layout.
             gd = new System.Guid(new byte[] { 0xf8, 0x79, 0xf2, 0x0e, 0x84, 0x83, 0xd8, 0x4f, 0x9b, 0x42, 0x9a, 0xad, 0xa4, 0x43, 0xc7, 0x73 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -393,7 +393,7 @@ namespace PRITETIA
             // Interface ID of this object's event source, in Guid(byte[]) field layout.
             gd = new System.Guid(new byte[] { 0xe9, 0x89, 0x01, 0x70, 0xb2, 0xce, 0x19, 0x40, 0xb6, 0xe2, 0x8a, 0xa5, 0xa8, 0xf9, 0xa8, 0xef });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -505,7 +505,7 @@ namespace PRITETIA
             // Interface ID of this object's event source, in Guid(byte[]) field layout.
             gd = new System.Guid(new byte[] { 0x29, 0x44, 0x70, 60, 0xf5, 0x27, 240, 0x4a, 0xb8, 0x5f, 110, 40, 0xee, 0xb7, 0xe9, 0x6c });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -617,7 +617,7 @@ namespace PRITETIA
             // Interface ID of this object's event source, in Guid(byte[]) field layout.
             gd = new System.Guid(new byte[] { 0x5b, 0xac, 0xbf, 0x3b, 230, 0xfc, 210, 0x4a, 0xb9, 0x26, 0xd4, 0, 200, 0x83, 0x22, 0x44 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -729,7 +729,7 @@ namespace PRITETIA
             // Interface ID of this object's event source, in Guid(byte[]) field layout.
             gd = new System.Guid(new byte[] { 0x5b, 170, 0x5c, 0xe9, 0x98, 0x47, 0xe2, 0x48, 0x95, 0x9b, 0xe2, 0x44, 0xb7, 0x3e, 170, 0x6d });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gd, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

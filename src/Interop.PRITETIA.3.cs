@@ -40,7 +40,7 @@ new byte[] {
             // Asks the container for the connection point of the event interface identified by
             // this GUID. Subscribing fails here if the container does not expose that interface.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -189,7 +189,7 @@ new byte[] {
     0x2d, 0x80, 0x42, 240, 40, 0xea, 0xa2, 0x4c, 0xa4, 140, 0xdd, 0x86, 0x53, 0x16, 110, 0x79
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -307,7 +307,7 @@ new byte[] {
     0x18, 0x41, 0xd1, 0xc7, 0x5f, 0x58, 0xae, 0x43, 0x83, 0xe8, 12, 0, 0xa7, 0xef, 0x10, 0xeb
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -425,7 +425,7 @@ new byte[] {
     0xbc, 0x90, 0x89, 0x5f, 0xfd, 6, 0x80, 0x44, 0xa3, 0x12, 0x2c, 0x65, 0xd0, 0xd1, 0xa1, 0x5d
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -543,7 +543,7 @@ new byte[] {
     0xae, 0x34, 0x94, 200, 0x3d, 0x20, 0x36, 0x48, 140, 0x6b, 5, 0xaf, 0x9a, 170, 0xf1, 0x3b
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -661,7 +661,7 @@ new byte[] {
     0x4b, 0xce, 0x9d, 0x52, 0x2f, 0xf1, 0x86, 0x4a, 0x8e, 0xd9, 0x15, 0x86, 0xb9, 0x5c, 30, 0x3e
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -779,7 +779,7 @@ new byte[] {
     0x31, 0x4f, 0x65, 0x1b, 0x4e, 0xc7, 0x2a, 0x45, 0xa5, 0xad, 0x75, 0x51, 0x92, 0x99, 0xa9, 0x8e
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -897,7 +897,7 @@ new byte[] {
     0x9c, 0x4d, 0xe2, 0xb3, 0xfc, 0xad, 0xc6, 0x42, 0xbc, 10, 0x60, 0x18, 0x75, 0x6f, 0x9c, 0x51
  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

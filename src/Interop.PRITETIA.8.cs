@@ -53,7 +53,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0xbf, 0x5e, 0x52, 0xe0, 0x8e, 0x8e, 0x9c, 0x46, 0x87, 0xea, 0xeb, 0xab, 0x55, 0xc9, 0x12, 0x0a});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__M_REQ_RULE_PropertyChangedEventHandler  handler)
@@ -209,7 +209,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0xb3, 0x28, 0x1d, 0x4f, 0xcd, 0x52, 0x07, 0x42, 0x87, 0xc5, 0x74, 0xc8, 0x45, 0x6a, 0xf4, 0xf0});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__CREDIT_MEMO_PropertyChangedEventHandler  handler)
@@ -343,7 +343,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0xd2, 0xe5, 0xd7, 0xdd, 0x36, 0x45, 0xe2, 0x4c, 0x95, 0xeb, 0x73, 0xe2, 0x19, 0x13, 0x36, 0xf5});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__M_IC_RULE_PropertyChangedEventHandler  handler)
@@ -477,7 +477,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0x61, 0x0f, 0x86, 0x6a, 0xac, 0x54, 0x18, 0x44, 0xb5, 0x0c, 0x30, 0x31, 0x05, 0x89, 0x81, 0x86});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__M_PO_TYPE_PropertyChangedEventHandler  handler)
@@ -611,7 +611,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0x89, 0xf0, 0xe4, 0x76, 0x0c, 0x48, 0xe1, 0x4b, 0x8a, 0x4a, 0xbd, 0xa5, 0x66, 0x73, 0x24, 0xc9});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__D_NOTEPAD_PropertyChangedEventHandler  handler)
@@ -745,7 +745,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0x61, 0xc0, 0xd0, 0xf4, 0xb5, 0xde, 0xcd, 0x4c, 0xbb, 0x66, 0x80, 0x25, 0x4c, 0x4d, 0x0b, 0x9c});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__D_STORES_PropertyChangedEventHandler  handler)
@@ -879,7 +879,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0xa4, 0x19, 0xe8, 0x32, 0x1a, 0xbe, 0x7e, 0x49, 0x86, 0xad, 0x15, 0x9d, 0xe7, 0xea, 0x62, 0xe3});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__D_AR_RECEIVED_PropertyChangedEventHandler  handler)
@@ -1013,7 +1013,7 @@ namespace PRITETIA
 			IConnectionPoint pCP = null;
 			Guid _uuid = new Guid(new byte[] {0x62, 0x52, 0xa4, 0x73, 0xe2, 0x58, 0x2c, 0x48, 0x92, 0x74, 0xd2, 0x33, 0xac, 0x20, 0xc6, 0x75});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_PropertyChanged (__M_FIELD_MASTER_PropertyChangedEventHandler  handler)

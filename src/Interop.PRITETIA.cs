@@ -35,7 +35,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__D_STORES_ENC_Event = new System.Guid(new byte[] { 102, 128, 16, 170, 178, 161, 134, 77, 150, 190, 186, 153, 176, 106, 172, 15 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__D_STORES_ENC_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -146,7 +146,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__CS_AR_INVOICE_Event = new System.Guid(new byte[] { 104, 93, 140, 208, 28, 141, 238, 69, 129, 68, 82, 84, 15, 219, 92, 114 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__CS_AR_INVOICE_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -257,7 +257,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__D_ACCT_SUM_RULE_Event = new System.Guid(new byte[] { 107, 160, 6, 193, 14, 50, 94, 77, 183, 144, 233, 13, 9, 23, 242, 127 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__D_ACCT_SUM_RULE_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -368,7 +368,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__D_REQ_GRP_ROUTE_Event = new System.Guid(new byte[] { 177, 152, 168, 231, 195, 230, 79, 69, 152, 94, 18, 221, 135, 108, 1, 41 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__D_REQ_GRP_ROUTE_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -475,7 +475,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__ACCOUNT_Event = new System.Guid(new byte[] { 183, 241, 214, 79, 208, 166, 128, 72, 145, 76, 199, 237, 73, 55, 4, 163 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__ACCOUNT_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -586,7 +586,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__D_MSG_LIBRARY_Event = new System.Guid(new byte[] { 140, 100, 37, 54, 137, 81, 59, 64, 147, 18, 148, 32, 28, 216, 185, 8 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__D_MSG_LIBRARY_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -697,7 +697,7 @@ namespace PRITETIA {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Guid IID__HAND_WARRANTS_Event = new System.Guid(new byte[] { 174, 93, 12, 104, 249, 142, 237, 76, 142, 228, 141, 97, 247, 95, 104, 187 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__HAND_WARRANTS_Event, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -50,7 +50,7 @@ namespace PRITETIA {
             // A container that does not offer this interface makes this call throw a COMException.
             // m_ConnectionPoint then stays null, so the next add tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is only created together with the connection point, so the two are null or
             // non-null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -204,7 +204,7 @@ namespace PRITETIA {
 			tmpBytes[15] = 178;
 			tmpGuid = new System.Guid(tmpBytes);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -338,7 +338,7 @@ namespace PRITETIA {
             tmpBytes[15] = 149;
             tmpGuid = new System.Guid(tmpBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -467,7 +467,7 @@ namespace PRITETIA {
 			tmpBytes[15] = 76;
 			tmpGuid = new System.Guid(tmpBytes);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -594,7 +594,7 @@ namespace PRITETIA {
             tmpBytes[15] = 90;
             tmpGuid = new System.Guid(tmpBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -721,7 +721,7 @@ namespace PRITETIA {
             tmpBytes[15] = 54;
             tmpGuid = new System.Guid(tmpBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -849,7 +849,7 @@ namespace PRITETIA {
 			tmpBytes[15] = 81;
 			tmpGuid = new System.Guid(tmpBytes);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -29,7 +29,7 @@ namespace PRITETIA
             // source.
             Guid riid = new Guid(new byte[] { 0x21, 0xdd, 0x49, 0xeb, 0x34, 0xef, 240, 0x4d, 160, 0x8d, 0x7f, 0x1b, 190, 0xbb, 0xc7, 0x2c });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -169,7 +169,7 @@ namespace PRITETIA
             // the helper type, this provider behaves the same as the rule selection provider.
             Guid riid = new Guid(new byte[] { 80, 0x55, 0x65, 0x9e, 11, 0x39, 0xfb, 0x40, 0x8d, 0x72, 0x22, 0x8d, 0x9b, 0x4d, 0x98, 0x3b });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -283,7 +283,7 @@ namespace PRITETIA
             // selection provider.
             Guid riid = new Guid(new byte[] { 0xd6, 0xb2, 0xa5, 0x99, 0x33, 150, 0x2f, 0x44, 160, 0x2e, 12, 0x53, 0x9d, 0x5f, 70, 0x49 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -396,7 +396,7 @@ namespace PRITETIA
             // selection provider.
             Guid riid = new Guid(new byte[] { 40, 0xc9, 0xbf, 0x55, 0x1d, 0x31, 0x90, 0x4a, 0xae, 0xa7, 12, 0xdf, 190, 0x39, 230, 0x9e });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -508,7 +508,7 @@ namespace PRITETIA
             // the rule selection provider.
             Guid riid = new Guid(new byte[] { 0x11, 0x57, 0x24, 0xb3, 0xd8, 15, 180, 0x40, 0xbb, 0x48, 0xc1, 0x57, 0x48, 0xa9, 0x87, 0xed });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

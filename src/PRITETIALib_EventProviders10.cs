@@ -30,7 +30,7 @@ namespace PRITETIA
             Guid tmp = new Guid(new byte[] { 0x8c, 0x28, 0x79, 0x1f, 0xec, 0xed, 0x48,
             0x43, 0xbb, 4, 0x7a, 0x40, 0x2e, 0x8f, 0xe4, 0x11 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -138,7 +138,7 @@ namespace PRITETIA
             // If the lookup throws, m_ConnectionPoint is never assigned and stays null, so a later
             // add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -244,7 +244,7 @@ namespace PRITETIA
             Guid tmp = new Guid(new byte[] { 0xb2, 0x63, 0x3a, 0x84, 0xbf, 0x5c, 0x23,
             0x41, 0xab, 0x93, 0x9a, 0x75, 20, 0x1d, 6, 0xa9 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -352,7 +352,7 @@ namespace PRITETIA
             Guid tmp = new Guid(new byte[] { 0x5c, 0xb5, 1, 0x67, 0x6c, 0x53, 0xed,
             0x44, 0x92, 0xe3, 0x45, 0xfe, 0x93, 0x17, 0xfd, 0x37 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             // The list is created fresh each time Init runs, so it only ever holds helpers advised
             // on the current connection point.
             m_aEventSinkHelpers = new ArrayList();
@@ -458,7 +458,7 @@ namespace PRITETIA
             Guid tmp = new Guid(new byte[] { 0x6c, 0x49, 0x6a, 0xa3, 0x9f, 0xb0, 0x61,
             0x40, 0xbb, 0x7c, 0x30, 4, 2, 0x63, 5, 0x72 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

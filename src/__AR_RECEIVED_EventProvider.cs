@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("F0239734-951F-4675-82E5-8900DB32504D");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

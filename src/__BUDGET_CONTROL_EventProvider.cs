@@ -24,7 +24,7 @@ internal sealed class __BUDGET_CONTROL_EventProvider : __BUDGET_CONTROL_Event , 
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{60,164,161,215,113,221,208,74,167,111,109,20,94,46,50,196});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

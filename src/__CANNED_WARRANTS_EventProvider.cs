@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("C81F0B63-DD64-4817-BDA3-3B9909CE9EB0");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -24,7 +24,7 @@ internal sealed class __CS_AR_RECEIPT_EventProvider : __CS_AR_RECEIPT_Event , ID
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{223,31,67,115,41,78,38,73,163,38,45,39,160,23,45,199});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

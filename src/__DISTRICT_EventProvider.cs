@@ -24,7 +24,7 @@ internal sealed class __DISTRICT_EventProvider : __DISTRICT_Event , IDisposable
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{51,147,179,55,86,219,127,79,138,16,237,121,87,137,98,99});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

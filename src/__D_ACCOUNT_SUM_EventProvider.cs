@@ -30,7 +30,7 @@ namespace PRITETIA
       // Throws if no connection point matches this interface, so m_ConnectionPoint stays null and
       // the next add calls Init again.
       m_ConnectionPointContainer.FindConnectionPoint(ref IIDEvent, out CP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)CP;
+      m_ConnectionPoint = CP;
 
       // Create an new arraylist of sink helpers.
       m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -28,7 +28,7 @@ namespace PRITETIA
             // The GUID names the outgoing event interface of this record. It has to match the
             // source's interface, or no connection point is found.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

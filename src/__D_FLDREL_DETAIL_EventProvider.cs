@@ -150,7 +150,7 @@ namespace PRITETIA
 				0x6c, 0xb7, 0x96, 0x00, 0xaa, 0xfa});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("D5362478-C003-4B84-9517-2B6BF4BE2486");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

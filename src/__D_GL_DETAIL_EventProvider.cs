@@ -21,7 +21,7 @@ namespace PRITETIA
                 0xb6, 5, 0x45, 0x4a, 0xc2, 160, 0xfb, 0x43, 0x87, 0, 0xa2, 0x66, 0x2f, 0x79, 0x8d, 0x24
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -21,7 +21,7 @@ namespace PRITETIA
                 0x6b, 0xd1, 0x2a, 0x27, 0xc4, 0xe5, 0x58, 0x48, 0xa2, 0x79, 12, 0x39, 0xe1, 0xe5, 0x40, 0x87
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

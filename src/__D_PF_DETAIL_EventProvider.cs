@@ -150,7 +150,7 @@ namespace PRITETIA
 				0x0d, 0xc2, 0xd5, 0x0b, 0x55, 0x46});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

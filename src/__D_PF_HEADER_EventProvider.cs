@@ -30,7 +30,7 @@ namespace PRITETIA
       // Throws when the container has no such connection point, leaving m_ConnectionPoint null for
       // a retry on the next add.
       m_ConnectionPointContainer.FindConnectionPoint(ref IIDEvent, out CP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)CP;
+      m_ConnectionPoint = CP;
 
       // Create an new arraylist of sink helpers.
       m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -24,7 +24,7 @@ internal sealed class __D_PO_RECEIPT_EventProvider : __D_PO_RECEIPT_Event , IDis
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{98,87,183,172,181,27,94,78,163,33,69,108,239,61,37,255});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

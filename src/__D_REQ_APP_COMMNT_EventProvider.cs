@@ -150,7 +150,7 @@ namespace PRITETIA
 				0x31, 0x5b, 0x11, 0x9d, 0x9a, 0x20});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

@@ -21,7 +21,7 @@ namespace PRITETIA
                 0xe3, 0x83, 0xf8, 0x1c, 0x72, 0x75, 0xf0, 0x41, 0x97, 0x65, 0xbd, 13, 0xca, 0x60, 0xb0, 0xac
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

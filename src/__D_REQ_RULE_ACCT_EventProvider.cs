@@ -149,7 +149,7 @@ namespace PRITETIA
 				0x8b, 0x5a, 0x0f, 0xa2, 0xb0, 0x11});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

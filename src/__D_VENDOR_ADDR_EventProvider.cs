@@ -21,7 +21,7 @@ namespace PRITETIA
                 0x9b, 0xe9, 0x42, 0x13, 13, 0x34, 0x25, 0x4e, 180, 250, 0x1a, 0xef, 0x90, 0x12, 0xd1, 0xd9
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

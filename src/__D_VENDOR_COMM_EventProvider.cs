@@ -24,7 +24,7 @@ internal sealed class __D_VENDOR_COMM_EventProvider : __D_VENDOR_COMM_Event , ID
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{185,118,54,77,67,214,204,72,158,176,67,32,11,64,150,225});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("6E90074A-5DC0-4D7C-8C7F-A99486661165");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -150,7 +150,7 @@ namespace PRITETIA
 				0xef, 0x26, 0xee, 0xf8, 0x06, 0x20});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

@@ -30,7 +30,7 @@ namespace PRITETIA
             Guid tmp = new Guid(new byte[] { 0x5d, 0xba, 0xa9, 0xa7, 0x5a, 0x55,
             0x27, 0x4c, 0x87, 0x5a, 0xa7, 0xc8, 0x8c, 0x26, 0x7b, 0x95 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

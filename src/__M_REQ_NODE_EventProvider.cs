@@ -21,7 +21,7 @@ namespace PRITETIA
                 0x65, 160, 14, 0x57, 0x35, 0x3d, 13, 0x4c, 0xbb, 0x45, 14, 160, 0xde, 0x9d, 0x6a, 0xec
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

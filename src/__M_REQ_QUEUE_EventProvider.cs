@@ -149,7 +149,7 @@ namespace PRITETIA
 				0x07, 0x58, 0x86, 0x14, 0x6c, 0x94});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("49324E09-7C5F-405F-96C3-FFD985A91423");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -21,7 +21,7 @@ namespace PRITETIA
                 0x59, 0x42, 220, 0xee, 0xa7, 0xe3, 13, 0x40, 0xa5, 0x83, 70, 0xe3, 0x6c, 0xcc, 0x74, 0xeb
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

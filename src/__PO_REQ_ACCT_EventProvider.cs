@@ -21,7 +21,7 @@ namespace PRITETIA
                 0x84, 0x8b, 0x3f, 200, 14, 0xf3, 0x19, 0x44, 140, 0x8d, 0x54, 0x8a, 0xd6, 0xef, 0xbb, 0xd3
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -30,7 +30,7 @@ namespace PRITETIA
       // Throws when no connection point exists for this interface. m_ConnectionPoint stays null so
       // the next add retries.
       m_ConnectionPointContainer.FindConnectionPoint(ref IIDEvent, out CP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)CP;
+      m_ConnectionPoint = CP;
 
       // Create an new arraylist of sink helpers.
       m_aEventSinkHelpers = new System.Collections.ArrayList();

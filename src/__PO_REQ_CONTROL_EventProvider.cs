@@ -24,7 +24,7 @@ internal sealed class __PO_REQ_CONTROL_EventProvider : __PO_REQ_CONTROL_Event , 
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{197,115,0,69,61,76,26,75,176,29,198,48,42,232,197,93});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

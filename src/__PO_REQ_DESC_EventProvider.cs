@@ -149,7 +149,7 @@ namespace PRITETIA
 				0xb7, 0x0d, 0x1c, 0x82, 0x36, 0x7c});
 
            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out cp);
-           this.m_ConnectionPoint = (IConnectionPoint)cp;
+           this.m_ConnectionPoint = cp;
            this.m_aEventSinkHelpers = new ArrayList();
        }
 

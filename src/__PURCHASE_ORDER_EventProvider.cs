@@ -24,7 +24,7 @@ internal sealed class __PURCHASE_ORDER_EventProvider : __PURCHASE_ORDER_Event , 
 		IConnectionPoint pConnectionPoint = null;
 		Guid iid=new Guid(new byte[]{68,190,55,179,45,235,7,78,159,178,244,185,71,254,45,244});
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-		m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+		m_ConnectionPoint = pConnectionPoint;
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 

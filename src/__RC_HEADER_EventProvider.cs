@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("82FF5332-B0D3-4E54-AF38-63B9DE5907FB");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -30,7 +30,7 @@ namespace PRITETIA
       // The call throws if the container lacks this connection point, leaving m_ConnectionPoint
       // null for the next add to retry.
       m_ConnectionPointContainer.FindConnectionPoint(ref IIDEvent, out CP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)CP;
+      m_ConnectionPoint = CP;
 
       // Create an new arraylist of sink helpers.
       m_aEventSinkHelpers = new System.Collections.ArrayList();

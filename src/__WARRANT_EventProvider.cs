@@ -22,7 +22,7 @@ namespace PRITETIA
 			Guid tmp = new Guid("FD933688-55E7-4583-989C-8BAA93141DEF");
 	
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
