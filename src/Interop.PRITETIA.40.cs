@@ -970,7 +970,7 @@ namespace PRITETIA {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.GuidAttribute("32E819A4-BE1A-497E-86AD-159DE7EA62E3")]
+    [System.Runtime.InteropServices.GuidAttribute("32E819A4-BE1A-497E-86AD-159DE7EAB262")]
     public interface __D_AR_RECEIVED {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
